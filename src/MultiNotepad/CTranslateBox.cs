@@ -349,7 +349,7 @@ namespace MultiNotepad
 
                 // Uri.EscapeDataString keeps spaces, ampersands and accents in the text from
                 // breaking the query string.
-                string url = string.Format("https://translate.googleapis.com/translate_a/single?client=gtx&sl={0}&tl={1}&dt=t&q={2}", fromLanguage, toLanguage, Uri.EscapeDataString(pText));
+                string url = string.Format(SettingValue.TranslateUrl + "?client=gtx&sl={0}&tl={1}&dt=t&q={2}", fromLanguage, toLanguage, Uri.EscapeDataString(pText));
                 HttpClient httpClient = new HttpClient();
 
                 string result = httpClient.GetStringAsync(url).Result;

@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MultiNotepad.Tests
+{
+    /// <summary>
+    /// Drives the program as a user would: starts MainForm as Program.Main does, presses the
+    /// pages' buttons and answers the modal windows an action opens, in the order they open.
+    /// </summary>
+    static class Ui
+    {
+        /// <summary>Reads the licence as Program.Main does, then shows the main window.</summary>
+        public static MainForm StartMainForm()
+        {
+            MainForm form = new MainForm(LicenceInfo.GetLicenceOwner());
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Page<T>(Form pForm) where T : Control
+        {
+            T page = All(pForm).OfType<T>().First();
+            TabPage tab = page.Parent as TabPage;
+            if (tab != null) ((TabControl)tab.Parent).SelectedTab = tab;
+            Application.DoEvents();
+            return page;
+        }
+
+        public static IEnumerable<Control> All(Control pControl)
+        {
+            foreach (Control child in pControl.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in All(child)) yield return grandChild;
+            }
+        }
+
+        /// <summary>A designer field of a page or a dialog (a button, a grid, a text box).</summary>
+        public static T Get<T>(object pOwner, string pName)
+        {
+            for (Type type = pOwner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(pName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null) return (T)field.GetValue(pOwner);
+            }
+            throw new ArgumentException(pName);
+        }
+
+        public static void Click(object pOwner, string pName)
+        {
+            object item = Get<object>(pOwner, pName);
+            if (item is ToolStripItem) ((ToolStripItem)item).PerformClick();
+            else if (item is Button) ((Button)item).PerformClick();
+            else Invoke(item, "OnClick", EventArgs.Empty);
+            Application.DoEvents();
+        }
+
+        /// <summary>Raises a protected On... method, as the control does on a user's input.</summary>
+        public static void Invoke(object pTarget, string pMethod, params object[] pArgs)
+        {
+            MethodInfo method = pTarget.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(m => m.Name == pMethod && m.GetParameters().Length == pArgs.Length);
+            method.Invoke(pTarget, pArgs);
+        }
+
+        /// <summary>
+        /// Runs pAction and answers the modal windows it opens with pAnswers, one each, in order.
+        /// Returns the texts of the program's message windows that were shown. Fails when a window
+        /// was left unanswered or an answer was left unused.
+        /// </summary>
+        public static List<string> Run(Action pAction, params Action<Form>[] pAnswers)
+        {
+            Queue<Action<Form>> answers = new Queue<Action<Form>>(pAnswers);
+            List<string> messages = new List<string>();
+            List<string> errors = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+                if (form == null) return;
+                seen.Add(form);
+                if (form is CMessageBox) messages.Add(Text(form));
+                timer.Stop();
+                try
+                {
+                    if (answers.Count == 0) throw new InvalidOperationException("unexpected window");
+                    answers.Dequeue()(form);
+                }
+                catch (Exception ex)
+                {
+                    errors.Add(form.GetType().Name + " " + Text(form) + ": " + ex.Message);
+                    form.DialogResult = DialogResult.Cancel;
+                }
+                timer.Start();
+            };
+            timer.Start();
+            try
+            {
+                pAction();
+                Application.DoEvents();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            Assert.Empty(errors);
+            Assert.Empty(answers);
+            return messages;
+        }
+
+        static string Text(Form pForm)
+        {
+            return pForm is CMessageBox ? pForm.Controls.OfType<Label>().First().Text : pForm.Text;
+        }
+
+        static void Press(Form pForm, string pButtonText)
+        {
+            Button button = All(pForm).OfType<Button>().First(b => b.Visible && b.Text == pButtonText);
+            button.PerformClick();
+        }
+
+        // The program's message window.
+        public static readonly Action<Form> Yes = f => { Assert.IsType<CMessageBox>(f); Press(f, "Igen"); };
+        public static readonly Action<Form> No = f => { Assert.IsType<CMessageBox>(f); Press(f, "Nem"); };
+        public static readonly Action<Form> Ok = f => { Assert.IsType<CMessageBox>(f); Press(f, "OK"); };
+
+        /// <summary>Closes any window without an answer (the window's own Cancel).</summary>
+        public static readonly Action<Form> Cancel = f => f.DialogResult = DialogResult.Cancel;
+
+        // The standard dialogs, filled in as a user would, then confirmed.
+        static T Dialog<T>(Form pForm) where T : CommonDialog
+        {
+            return (T)Get<object>(pForm, "owner");
+        }
+
+        public static Action<Form> FileName(string pPath)
+        {
+            return f =>
+            {
+                FileDialog dialog = Dialog<FileDialog>(f);
+                Get<ComboBox>(dialog, "fileNameComboBox").Text = pPath;
+                Get<Button>(dialog, "openSaveButton").PerformClick();
+            };
+        }
+
+        public static Action<Form> Font(Font pFont)
+        {
+            return f =>
+            {
+                Dialog<FontDialog>(f).Font = pFont;
+                Get<Button>(Dialog<FontDialog>(f), "okButton").PerformClick();
+            };
+        }
+
+        public static Action<Form> Color(Color pColor)
+        {
+            return f =>
+            {
+                Dialog<ColorDialog>(f).Color = pColor;
+                Get<Button>(Dialog<ColorDialog>(f), "okButton").PerformClick();
+            };
+        }
+
+        public static Action<Form> Folder(string pPath)
+        {
+            return f =>
+            {
+                Dialog<FolderBrowserDialog>(f).SelectedPath = pPath;
+                Get<Button>(Dialog<FolderBrowserDialog>(f), "okButton").PerformClick();
+            };
+        }
+
+        public static readonly Action<Form> Print = f => Get<Button>(Dialog<PrintDialog>(f), "accept_button").PerformClick();
+    }
+}
