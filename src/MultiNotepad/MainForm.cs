@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 
 namespace MultiNotepad
@@ -7,12 +8,25 @@ namespace MultiNotepad
     /// </summary>
     public partial class MainForm : Form
     {
+        /// <summary>
+        /// The program's data file beside the executable.
+        /// </summary>
+        private string dataFile = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "MultiNote.xml");
+        private MultiNoteDataSet multiNoteDataSet = new MultiNoteDataSet();
+
         public MainForm(string pLicenceOwner)
         {
             InitializeComponent();
             this.Text = "MultiNotepad - " + pLicenceOwner;
             // The grid pages start with their grid's own font as the table font.
+            cMoneyBox.TextFont = cMoneyBox.GridFont;
             cPassword.TextFont = cPassword.GridFont;
+            cEmailPhone.TextFont = cEmailPhone.GridFont;
+            cFileBackup.TextFont = cFileBackup.GridFont;
+            // The cash-flow types come from the data file; without it the type list stays empty.
+            if (File.Exists(dataFile))
+                multiNoteDataSet.ReadXml(dataFile);
+            cMoneyBox.CashflowType = multiNoteDataSet.CashflowType;
         }
     }
 }

@@ -30,8 +30,8 @@ namespace MultiNotepad.Tests
                 .GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
 
             Assert.Equal("MultiNotepad - <nem regisztrált>", title);
-            Assert.Contains("CPassword:Fill", tabs);
-            Assert.Contains("CTranslateBox:Fill", tabs);
+            Assert.Equal(new[] { "CTextBox:Fill", "Panel:Fill", "CMoneyBox:Fill", "CPassword:Fill", "CEmailPhone:Fill",
+                "CFileBackup:Fill", "CPictureBox:Fill", "CTranslateBox:Fill" }, tabs);
         }
 
         [Fact]
