@@ -427,8 +427,8 @@ namespace MultiNotepad
                         catch
                         {
                             CMessageBox.Show(true, "Hibás szám adat");
-                            // After a bad amount, the date cell (column 0) is cleared.
-                            moneyGrid.Rows[e.RowIndex].Cells[0].Value = string.Empty;
+                            // After a bad amount, the amount cell that was edited is cleared.
+                            moneyGrid.Rows[e.RowIndex].Cells[2].Value = string.Empty;
                         }
                         break;
                     case 3:
@@ -445,7 +445,7 @@ namespace MultiNotepad
                         catch
                         {
                             CMessageBox.Show(true, "Hibás szám adat");
-                            moneyGrid.Rows[e.RowIndex].Cells[0].Value = string.Empty;
+                            moneyGrid.Rows[e.RowIndex].Cells[3].Value = string.Empty;
                         }
                         break;
                 }
@@ -563,7 +563,7 @@ namespace MultiNotepad
         private void monthLastDayBtn_Click(object sender, EventArgs e)
         {
             if (!IsDateCell()) return;
-            moneyGrid.CurrentRow.Cells[0].Value = new DateTime(DateTime.Today.AddMonths(1).Year, DateTime.Today.AddMonths(1).Month, 1).AddDays(-1).ToString();
+            moneyGrid.CurrentRow.Cells[0].Value = new DateTime(DateTime.Today.AddMonths(1).Year, DateTime.Today.AddMonths(1).Month, 1).AddDays(-1).ToShortDateString();
         }
 
         private void quarteFirstDayBtn_Click(object sender, EventArgs e)

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace MultiNotepad.Tests
 {
-    public class MainFormTests
+    public class MainFormTests : ProgramTest
     {
         [Fact]
         public void ProgramMainOpensTheMainWindowWithItsPagesAndTheUnregisteredOwner()

@@ -1,9 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -16,10 +20,18 @@ namespace MultiNotepad.Tests
     /// </summary>
     static class Ui
     {
+        /// <summary>Beside the executable (here the test host) as the program keeps them.</summary>
+        public static readonly string ProgramFolder = Path.GetDirectoryName(Application.ExecutablePath);
+        public static readonly string DataFile = Path.Combine(ProgramFolder, "MultiNote.xml");
+        public static readonly string ArchiveFolder = Path.Combine(ProgramFolder, "FileBackUp");
+
         /// <summary>Reads the licence as Program.Main does, then shows the main window.</summary>
-        public static MainForm StartMainForm()
+        public static MainForm StartMainForm(Action<MainForm> pBeforeShow = null)
         {
+            if (!File.Exists(DataFile))
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MultiNote.xml"), DataFile);
             MainForm form = new MainForm(LicenceInfo.GetLicenceOwner());
+            if (pBeforeShow != null) pBeforeShow(form);
             form.Show();
             Application.DoEvents();
             return form;
@@ -41,6 +53,42 @@ namespace MultiNotepad.Tests
                 yield return child;
                 foreach (Control grandChild in All(child)) yield return grandChild;
             }
+        }
+
+        /// <summary>
+        /// Runs pAction (a job that fills a grid's table) with the grid's new-row line switched
+        /// off. Mono's DataGridView adds an empty pending row to the data source when the first
+        /// row arrives in an empty bound table while its new-row line is shown, and then shows
+        /// the rows shifted by one; without the line the rows come in as they are.
+        /// </summary>
+        public static void Filling(DataGridView pGrid, Action pAction)
+        {
+            pGrid.AllowUserToAddRows = false;
+            try
+            {
+                pAction();
+                Application.DoEvents();
+            }
+            finally
+            {
+                pGrid.AllowUserToAddRows = true;
+            }
+        }
+
+        /// <summary>
+        /// Types pText into a cell of the grid as a user would, and leaves the cell. Mono raises
+        /// CellValidated before it stores the typed value; .NET raises it once the value is
+        /// stored, so it is raised again here in that order.
+        /// </summary>
+        public static void Type(DataGridView pGrid, int pRow, int pColumn, string pText)
+        {
+            pGrid.CurrentCell = pGrid.Rows[pRow].Cells[pColumn];
+            pGrid.BeginEdit(true);
+            pGrid.EditingControl.Text = pText;
+            pGrid.NotifyCurrentCellDirty(true);
+            pGrid.EndEdit();
+            Invoke(pGrid, "OnCellValidated", new DataGridViewCellEventArgs(pColumn, pRow));
+            Application.DoEvents();
         }
 
         /// <summary>A designer field of a page or a dialog (a button, a grid, a text box).</summary>
@@ -181,5 +229,46 @@ namespace MultiNotepad.Tests
         }
 
         public static readonly Action<Form> Print = f => Get<Button>(Dialog<PrintDialog>(f), "accept_button").PerformClick();
+
+        /// <summary>The print font window of the grid pages: a family and a size, then OK.</summary>
+        public static Action<Form> FontType(string pFamily, decimal pSize)
+        {
+            return f =>
+            {
+                Assert.IsType<GetFontType>(f);
+                Get<ComboBox>(f, "fontCombo").SelectedItem = pFamily;
+                Get<NumericUpDown>(f, "sizeEdit").Value = pSize;
+                Get<Button>(f, "okBtn").PerformClick();
+            };
+        }
+
+        /// <summary>DateTimeControl: the day picked on its calendar, then Ok.</summary>
+        public static Action<Form> Calendar(DateTime pDate)
+        {
+            return f =>
+            {
+                Assert.IsType<DateTimeControl>(f);
+                Get<MonthCalendar>(f, "monthCalendar").SetDate(pDate);
+                Get<Button>(f, "OkBtn").PerformClick();
+            };
+        }
+
+        /// <summary>
+        /// Runs a print job and returns the PDF that the virtual CUPS printer (~/PDF) writes for it.
+        /// </summary>
+        public static FileInfo PrintedPdf(Action pPrintJob)
+        {
+            DirectoryInfo pdfFolder = new DirectoryInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF"));
+            DateTime start = DateTime.Now.AddSeconds(-1);
+            pPrintJob();
+            for (int i = 0; i < 100; i++)
+            {
+                pdfFolder.Refresh();
+                FileInfo pdf = pdfFolder.Exists ? pdfFolder.GetFiles("*.pdf").FirstOrDefault(p => p.LastWriteTime >= start && p.Length > 0) : null;
+                if (pdf != null) return pdf;
+                Thread.Sleep(200);
+            }
+            throw new TimeoutException("no PDF came out");
+        }
     }
 }
