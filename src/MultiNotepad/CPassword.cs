@@ -483,11 +483,13 @@ namespace MultiNotepad
 			try
             {
 				Color foreClr = passwordGrid.ForeColor;
-		        // A cell's Style.ForeColor and BackColor are Color.Empty when never set;
-		        // Empty.ToArgb() is 0, which is later restored as fully transparent black.
-		        foreClr = passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor;
+		        // A cell's Style.ForeColor and BackColor are Color.Empty when never set, so the
+		        // cell's own colour is taken only when it has one.
+		        if (!passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor.IsEmpty)
+		        	foreClr = passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor;
 		        Color backClr = passwordGrid.BackgroundColor;
-		        backClr = passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor;
+		        if (!passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor.IsEmpty)
+		        	backClr = passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor;
                 passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.Font = pFont;
                 SaveChanges(pRowIx, pCellIx, foreClr, backClr, pFont);
                 }
@@ -506,7 +508,8 @@ namespace MultiNotepad
 				if (passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.Font != null)
         			font = passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.Font;
 				Color backClr = passwordGrid.BackgroundColor;
-		        backClr = passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor;
+		        if (!passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor.IsEmpty)
+		        	backClr = passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor;
                 passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor = pColor;
                 SaveChanges(pRowIx, pCellIx, pColor, backClr, font);
             }
@@ -520,7 +523,8 @@ namespace MultiNotepad
 			try
             {
 				Color foreClr = passwordGrid.ForeColor;
-		        foreClr = passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor;
+		        if (!passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor.IsEmpty)
+		        	foreClr = passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor;
 		        Font font = passwordGrid.Font;
 				if (passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.Font != null)
         			font = passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.Font;
@@ -615,9 +619,11 @@ namespace MultiNotepad
 							{	
 							passwordGrid.Rows[i].Cells[j].Style.Font = fg.Font;
 							Color foreClr = passwordGrid.ForeColor;
-		        			foreClr = passwordGrid.Rows[i].Cells[j].Style.ForeColor;
+		        			if (!passwordGrid.Rows[i].Cells[j].Style.ForeColor.IsEmpty)
+		        				foreClr = passwordGrid.Rows[i].Cells[j].Style.ForeColor;
 		        			Color backClr = passwordGrid.BackgroundColor;
-		        			backClr = passwordGrid.Rows[i].Cells[j].Style.BackColor;
+		        			if (!passwordGrid.Rows[i].Cells[j].Style.BackColor.IsEmpty)
+		        				backClr = passwordGrid.Rows[i].Cells[j].Style.BackColor;
                 			SaveChanges(i, j, foreClr, backClr, fg.Font);
 							}
 
@@ -676,7 +682,8 @@ namespace MultiNotepad
 							Color foreClr = passwordGrid.ForeColor;
 							if(!selProp)
 							{
-				        		foreClr = passwordGrid.Rows[i].Cells[j].Style.ForeColor;
+				        		if (!passwordGrid.Rows[i].Cells[j].Style.ForeColor.IsEmpty)
+				        			foreClr = passwordGrid.Rows[i].Cells[j].Style.ForeColor;
 							} 
 		        			Color backClr = passwordGrid.BackgroundColor;
 		        			// With selProp set, the saved colors become the grid defaults; they
@@ -684,7 +691,8 @@ namespace MultiNotepad
 		        			// entry.
 		        			if(!selProp)
 							{
-		        				backClr = passwordGrid.Rows[i].Cells[j].Style.BackColor;
+		        				if (!passwordGrid.Rows[i].Cells[j].Style.BackColor.IsEmpty)
+		        					backClr = passwordGrid.Rows[i].Cells[j].Style.BackColor;
 							}
                 			SaveChanges(i, j, foreClr, backClr, passwordGrid.Font);
 							}

@@ -228,7 +228,7 @@ namespace MultiNotepad.Tests
         [Fact]
         public void TheTableFontIsKeptOverARebindAndTheDefaultRestoresTheGridFont()
         {
-            Font font = new Font(FontFamily.Families[0], 14f);
+            Font font = Ui.TestFont(14f);
             using (MainForm form = Ui.StartMainForm())
             {
                 DataGridView grid;
@@ -287,7 +287,7 @@ namespace MultiNotepad.Tests
                 ShowWholeTable(page);
                 Ui.Filling(grid, () => page.MoneyTable = Table(new[] { Day(2024, 1, 10), "fizetés", "1000", "", "1", "" }));
 
-                FileInfo pdf = Ui.PrintedPdf(() => Ui.Run(() => Ui.Click(page, "printBtn"), Ui.Print, Ui.FontType(FontFamily.Families[0].Name, 12)));
+                FileInfo pdf = Ui.PrintedPdf(() => Ui.Run(() => Ui.Click(page, "printBtn"), Ui.Print, Ui.FontType(Ui.TestFont(12f).Name, 12)));
                 Assert.True(pdf.Length > 0);
             }
         }

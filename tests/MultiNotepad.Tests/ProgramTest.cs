@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Threading;
+using Xunit;
 
 namespace MultiNotepad.Tests
 {
@@ -15,6 +16,7 @@ namespace MultiNotepad.Tests
     {
         protected ProgramTest()
         {
+            Ui.Unanswered.Clear();
             CultureInfo culture = new CultureInfo("hu-HU");
             culture.DateTimeFormat.ShortDatePattern = "yyyy.MM.dd.";
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = culture;
@@ -23,6 +25,7 @@ namespace MultiNotepad.Tests
 
         public void Dispose()
         {
+            Assert.Empty(Ui.Unanswered);
             if (File.Exists(Ui.DataFile)) File.Delete(Ui.DataFile);
             if (Directory.Exists(Ui.ArchiveFolder)) Directory.Delete(Ui.ArchiveFolder, true);
         }

@@ -25,9 +25,28 @@ namespace MultiNotepad.Tests
         public static readonly string DataFile = Path.Combine(ProgramFolder, "MultiNote.xml");
         public static readonly string ArchiveFolder = Path.Combine(ProgramFolder, "FileBackUp");
 
+        /// <summary>Windows that opened outside Run: the watchdog closed them.</summary>
+        public static readonly List<string> Unanswered = new List<string>();
+        static Timer watchdog;
+        static bool isRunning;
+
         /// <summary>Reads the licence as Program.Main does, then shows the main window.</summary>
         public static MainForm StartMainForm(Action<MainForm> pBeforeShow = null)
         {
+            if (watchdog == null)
+            {
+                watchdog = new Timer { Interval = 1000 };
+                watchdog.Tick += (s, e) =>
+                {
+                    if (isRunning) return;
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    {
+                        Unanswered.Add(open.GetType().Name + " " + Text(open));
+                        open.DialogResult = DialogResult.Cancel;
+                    }
+                };
+                watchdog.Start();
+            }
             if (!File.Exists(DataFile))
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MultiNote.xml"), DataFile);
             MainForm form = new MainForm(LicenceInfo.GetLicenceOwner());
@@ -73,6 +92,15 @@ namespace MultiNotepad.Tests
             {
                 pGrid.AllowUserToAddRows = true;
             }
+        }
+
+        /// <summary>
+        /// Raises the grid's DataBindingComplete as .NET does after every change of its list (a
+        /// new row, a sort, an import); Mono raises it only when the grid is bound anew.
+        /// </summary>
+        public static void Rebound(DataGridView pGrid)
+        {
+            Invoke(pGrid, "OnDataBindingComplete", new DataGridViewBindingCompleteEventArgs(System.ComponentModel.ListChangedType.Reset));
         }
 
         /// <summary>
@@ -151,6 +179,7 @@ namespace MultiNotepad.Tests
                 timer.Start();
             };
             timer.Start();
+            isRunning = true;
             try
             {
                 pAction();
@@ -158,6 +187,7 @@ namespace MultiNotepad.Tests
             }
             finally
             {
+                isRunning = false;
                 timer.Stop();
                 timer.Dispose();
             }
@@ -185,6 +215,12 @@ namespace MultiNotepad.Tests
         /// <summary>Closes any window without an answer (the window's own Cancel).</summary>
         public static readonly Action<Form> Cancel = f => f.DialogResult = DialogResult.Cancel;
 
+        /// <summary>A font of the machine's that the font dialogs list.</summary>
+        public static Font TestFont(float pSize, FontStyle pStyle = FontStyle.Regular)
+        {
+            return new Font("DejaVu Sans", pSize, pStyle);
+        }
+
         // The standard dialogs, filled in as a user would, then confirmed.
         static T Dialog<T>(Form pForm) where T : CommonDialog
         {
@@ -205,6 +241,9 @@ namespace MultiNotepad.Tests
         {
             return f =>
             {
+                // Picking another family in Mono's dialog resets the size list: the font is set
+                // once more, as a user picks the family first and then the size.
+                Dialog<FontDialog>(f).Font = pFont;
                 Dialog<FontDialog>(f).Font = pFont;
                 Get<Button>(Dialog<FontDialog>(f), "okButton").PerformClick();
             };
