@@ -494,12 +494,12 @@ namespace MultiNotepad
         {
             try
             {
-                // Style.ForeColor is a Color struct and is never null, so the cell's own value is
-                // always used, and Color.Empty is saved when the cell has none.
+                // A cell's own colour is Color.Empty when never set, so it is taken only when the
+                // cell has one.
                 Color cCellFore = emailPhoneGrid.ForeColor;
-                if (emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor != null) cCellFore = emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor;
+                if (!emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor.IsEmpty) cCellFore = emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor;
                 Color cCellBack = emailPhoneGrid.BackgroundColor;
-                if (emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor != null) cCellBack = emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor;
+                if (!emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor.IsEmpty) cCellBack = emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor;
                 emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.Font = pFont;
                 SaveChanges(pRowIx, pCellIx, cCellFore, cCellBack, pFont);
             }
@@ -518,7 +518,7 @@ namespace MultiNotepad
                 Font cCellFont = emailPhoneGrid.Font;
                 if (emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.Font != null) cCellFont = emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.Font;
                 Color cCellBack = emailPhoneGrid.BackgroundColor;
-                if (emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor != null) cCellBack = emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor;
+                if (!emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor.IsEmpty) cCellBack = emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor;
                 emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor = pForeColor;
                 SaveChanges(pRowIx, pCellIx, pForeColor, cCellBack, cCellFont);
             }
@@ -534,7 +534,7 @@ namespace MultiNotepad
             try
             {
                 Color cCellFore = emailPhoneGrid.ForeColor;
-                if (emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor != null) cCellFore = emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor;
+                if (!emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor.IsEmpty) cCellFore = emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor;
                 Font cCellFont = emailPhoneGrid.Font;
                 if (emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.Font != null) cCellFont = emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.Font;
                 emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor = pBackColor;
@@ -556,7 +556,7 @@ namespace MultiNotepad
                 emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor = emailPhoneGrid.ForeColor;
                 // The font is rebuilt from its string form, so the cell gets its own Font instance
                 // instead of sharing TextFont.
-                emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.Font = (Font)converter.ConvertFromString(TextFont.ToString());
+                emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.Font = (Font)converter.ConvertFromString(converter.ConvertToString(TextFont));
 
                 // Deleting the matching rows and then calling AcceptChanges removes them outright,
                 // so SetCellStyles no longer finds an override for this position.
@@ -605,9 +605,9 @@ namespace MultiNotepad
                                     emailPhoneGrid.Rows[ixr].Cells[ixc].Style.Font = fd.Font;
 
                                     Color cCellFore = emailPhoneGrid.ForeColor;
-                                    if (emailPhoneGrid.Rows[ixr].Cells[ixc].Style.ForeColor != null) cCellFore = emailPhoneGrid.Rows[ixr].Cells[ixc].Style.ForeColor;
+                                    if (!emailPhoneGrid.Rows[ixr].Cells[ixc].Style.ForeColor.IsEmpty) cCellFore = emailPhoneGrid.Rows[ixr].Cells[ixc].Style.ForeColor;
                                     Color cCellBack = emailPhoneGrid.BackgroundColor;
-                                    if (emailPhoneGrid.Rows[ixr].Cells[ixc].Style.BackColor != null) cCellBack = emailPhoneGrid.Rows[ixr].Cells[ixc].Style.BackColor;
+                                    if (!emailPhoneGrid.Rows[ixr].Cells[ixc].Style.BackColor.IsEmpty) cCellBack = emailPhoneGrid.Rows[ixr].Cells[ixc].Style.BackColor;
                                     SaveChanges(ixr, ixc, cCellFore, cCellBack, fd.Font);
                                 }
                             }
@@ -670,9 +670,9 @@ namespace MultiNotepad
                                 emailPhoneGrid.Rows[ixr].Cells[ixc].Style.Font = emailPhoneGrid.Font;
 
                                 Color cCellFore = emailPhoneGrid.ForeColor;
-                                if (!szinFelulir) if (emailPhoneGrid.Rows[ixr].Cells[ixc].Style.ForeColor != null) cCellFore = emailPhoneGrid.Rows[ixr].Cells[ixc].Style.ForeColor;
+                                if (!szinFelulir) if (!emailPhoneGrid.Rows[ixr].Cells[ixc].Style.ForeColor.IsEmpty) cCellFore = emailPhoneGrid.Rows[ixr].Cells[ixc].Style.ForeColor;
                                 Color cCellBack = emailPhoneGrid.BackgroundColor;
-                                if (!szinFelulir) if (emailPhoneGrid.Rows[ixr].Cells[ixc].Style.BackColor != null) cCellBack = emailPhoneGrid.Rows[ixr].Cells[ixc].Style.BackColor;
+                                if (!szinFelulir) if (!emailPhoneGrid.Rows[ixr].Cells[ixc].Style.BackColor.IsEmpty) cCellBack = emailPhoneGrid.Rows[ixr].Cells[ixc].Style.BackColor;
                                 SaveChanges(ixr, ixc, cCellFore, cCellBack, emailPhoneGrid.Font);
                             }
                         }
@@ -729,9 +729,9 @@ namespace MultiNotepad
                     cell.LinkColor = Color.Blue;
 
                     Color cCellFore = emailPhoneGrid.ForeColor;
-                    if (emailPhoneGrid.Rows[iRow].Cells[iCol].Style.ForeColor != null) cCellFore = emailPhoneGrid.Rows[iRow].Cells[iCol].Style.ForeColor;
+                    if (!emailPhoneGrid.Rows[iRow].Cells[iCol].Style.ForeColor.IsEmpty) cCellFore = emailPhoneGrid.Rows[iRow].Cells[iCol].Style.ForeColor;
                     Color cCellBack = emailPhoneGrid.BackgroundColor;
-                    if (emailPhoneGrid.Rows[iRow].Cells[iCol].Style.BackColor != null) cCellBack = emailPhoneGrid.Rows[iRow].Cells[iCol].Style.BackColor;
+                    if (!emailPhoneGrid.Rows[iRow].Cells[iCol].Style.BackColor.IsEmpty) cCellBack = emailPhoneGrid.Rows[iRow].Cells[iCol].Style.BackColor;
                     Font cCellFont = emailPhoneGrid.Font;
                     if (emailPhoneGrid.Rows[iRow].Cells[iCol].Style.Font != null) cCellFont = emailPhoneGrid.Rows[iRow].Cells[iCol].Style.Font;
                     SaveChanges(iRow, iCol, cCellFore, cCellBack, cCellFont);
@@ -758,9 +758,9 @@ namespace MultiNotepad
                     emailPhoneGrid.Rows[iRow].Cells[iCol] = new DataGridViewTextBoxCell();
 
                     Color cCellFore = emailPhoneGrid.ForeColor;
-                    if (emailPhoneGrid.Rows[iRow].Cells[iCol].Style.ForeColor != null) cCellFore = emailPhoneGrid.Rows[iRow].Cells[iCol].Style.ForeColor;
+                    if (!emailPhoneGrid.Rows[iRow].Cells[iCol].Style.ForeColor.IsEmpty) cCellFore = emailPhoneGrid.Rows[iRow].Cells[iCol].Style.ForeColor;
                     Color cCellBack = emailPhoneGrid.BackgroundColor;
-                    if (emailPhoneGrid.Rows[iRow].Cells[iCol].Style.BackColor != null) cCellBack = emailPhoneGrid.Rows[iRow].Cells[iCol].Style.BackColor;
+                    if (!emailPhoneGrid.Rows[iRow].Cells[iCol].Style.BackColor.IsEmpty) cCellBack = emailPhoneGrid.Rows[iRow].Cells[iCol].Style.BackColor;
                     Font cCellFont = emailPhoneGrid.Font;
                     if (emailPhoneGrid.Rows[iRow].Cells[iCol].Style.Font != null) cCellFont = emailPhoneGrid.Rows[iRow].Cells[iCol].Style.Font;
                     SaveChanges(iRow, iCol, cCellFore, cCellBack, cCellFont);

@@ -156,11 +156,6 @@ namespace MultiNotepad.Tests
             }
         }
     
-        static object[] Names(DataGridView pGrid)
-        {
-            return pGrid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[1].Value).ToArray();
-        }
-
         static string[] Rows(DataTable pTable)
         {
             return pTable.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray.Take(6))).ToArray();
@@ -262,13 +257,7 @@ namespace MultiNotepad.Tests
                     new[] { Day(2024, 2, 5), "bolt", "", "300", "2", "" },
                     new[] { Day(2024, 2, 6), "posta", "", "30", "2", "" }));
 
-                // Mono's DataGridView takes a removed row out of the grid only: its table keeps it.
-                grid.CurrentCell = grid.Rows[1].Cells[1];
-                Ui.Click(page, "deleteRowBtn");
-                Assert.Equal(2, Names(grid).Length);
-                grid.CurrentCell = grid.Rows[0].Cells[1];
-                Ui.Invoke(page, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Delete));
-                Assert.Single(Names(grid));
+                Ui.DeleteRows(grid, () => Ui.Click(page, "deleteRowBtn"), () => Ui.Invoke(page, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Delete)));
 
                 Ui.Run(() => Ui.Click(page, "clearBrowseBtn"), Ui.No);
                 Assert.Equal(3, page.MoneyTable.Rows.Count);

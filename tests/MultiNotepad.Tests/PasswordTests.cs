@@ -97,13 +97,7 @@ namespace MultiNotepad.Tests
                 Assert.Equal(string.Join(Environment.NewLine, "Alkalmaszási hely\tAzonosító\tLogin név\tJelszó\tMegjegyzés",
                     "bank\t1\tjani\ttitok\tx", "posta\t2\tferi\tabc\t", "mail\t3\tbea\tpw\t", ""), Clipboard.GetText());
 
-                // Mono's DataGridView takes a removed row out of the grid only: its table keeps it.
-                grid.CurrentCell = grid.Rows[1].Cells[0];
-                Ui.Click(page, "deleteRowBtn");
-                Assert.Equal(3, grid.Rows.Count);
-                grid.CurrentCell = grid.Rows[0].Cells[0];
-                Ui.Invoke(page, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Delete));
-                Assert.Equal(2, grid.Rows.Count);
+                Ui.DeleteRows(grid, () => Ui.Click(page, "deleteRowBtn"), () => Ui.Invoke(page, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Delete)));
 
                 Ui.Run(() => Ui.Click(page, "clearBrowseBtn"), Ui.No);
                 Assert.Equal(3, page.PasswordTable.Rows.Count);

@@ -95,6 +95,23 @@ namespace MultiNotepad.Tests
         }
 
         /// <summary>
+        /// Deletes the second and then the first row of a grid with each of pDeletes (the menu
+        /// item, Ctrl+Del). Mono's DataGridView takes a removed row out of the grid only, not out
+        /// of its table, and with the new-row line shown it then adds an empty pending row; so
+        /// this checks the grid's rows, with that line switched off.
+        /// </summary>
+        public static void DeleteRows(DataGridView pGrid, params Action[] pDeletes)
+        {
+            for (int i = pDeletes.Length - 1; i >= 0; i--)
+            {
+                int rows = pGrid.Rows.Count;
+                pGrid.CurrentCell = pGrid.Rows[i].Cells[0];
+                Filling(pGrid, pDeletes[i]);
+                Assert.Equal(rows - 1, pGrid.Rows.Count);
+            }
+        }
+
+        /// <summary>
         /// Raises the grid's DataBindingComplete as .NET does after every change of its list (a
         /// new row, a sort, an import); Mono raises it only when the grid is bound anew.
         /// </summary>
