@@ -24,7 +24,7 @@ namespace CtextBox
         /// Backup copies are kept in a FileBackUp folder beside the executable. The path ends with
         /// a separator so that file names can be appended directly.
         /// </summary>
-        private string backupPath = Path.GetDirectoryName(Application.ExecutablePath) + "\\FileBackUp\\";
+        private string backupPath = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "FileBackUp") + Path.DirectorySeparatorChar;
 
         #region CTextBox propertys - text
         public override string Text

@@ -15,7 +15,7 @@ namespace MultiNotepad
         private CFileBackupDataSet.FileBackupTableRow frow = null;
         private TypeConverter converter = TypeDescriptor.GetConverter(typeof(Font));
 
-        private string backupPath = Path.GetDirectoryName(Application.ExecutablePath) + "\\FileBackUp\\";
+        private string backupPath = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "FileBackUp") + Path.DirectorySeparatorChar;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -64,9 +64,8 @@ namespace MultiNotepad
                 foreach (DataRow dr in value.Rows)
                 {
                     row = cFileBackupDataSet.FileBackupTable.NewFileBackupTableRow();
-                    // The name is stored without its extension, for example "report.pdf" becomes
-                    // "report".
-                    row.Name = Path.GetFileNameWithoutExtension(dr["Name"].ToString());
+                    // The name is the user's label, already without the file's extension.
+                    row.Name = dr["Name"].ToString();
                     row.Filename = dr["Filename"].ToString();
                     row.Extension = dr["Extension"].ToString();
                     row.Note = dr["Note"].ToString();

@@ -38,7 +38,7 @@ public class CPictureBox : UserControl
     {
     }
     #endregion INITIALISATION
-    private string backupPath = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\FileBackUp\\";
+    private string backupPath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), "FileBackUp") + System.IO.Path.DirectorySeparatorChar;
     private void CPactureBox_KeyDown(object sender, KeyEventArgs e)
     {
         if (e.Control && e.KeyCode == Keys.V)

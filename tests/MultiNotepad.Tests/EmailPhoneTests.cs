@@ -39,13 +39,9 @@ namespace MultiNotepad.Tests
         [Fact]
         public void ImportReadsCsvAndTxtFilesWithOrWithoutHeader()
         {
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
-            string csv = Path.Combine(folder, "cimtar.csv");
-            File.WriteAllText(csv, string.Join(Environment.NewLine, "Név;Telefon;Email;Megjegyzés", "Anna;+36 1 234;https://anna.hu;barát", "rövid;sor;csak", "Béla;+36 30 111;bela@posta.hu;"));
-            string txt = Path.Combine(folder, "cimtar.txt");
-            File.WriteAllText(txt, "Cecil\t06 1\tcecil@posta.hu\tkolléga");
-            string other = Path.Combine(folder, "cimtar.xls");
-            File.WriteAllText(other, "Anna;1;a@b.hu;");
+            string csv = NewFile("cimtar.csv", string.Join(Environment.NewLine, "Név;Telefon;Email;Megjegyzés", "Anna;+36 1 234;https://anna.hu;barát", "rövid;sor;csak", "Béla;+36 30 111;bela@posta.hu;"));
+            string txt = NewFile("cimtar.txt", "Cecil\t06 1\tcecil@posta.hu\tkolléga");
+            string other = NewFile("cimtar.xls", "Anna;1;a@b.hu;");
             using (MainForm form = Ui.StartMainForm())
             {
                 DataGridView grid;
@@ -67,7 +63,6 @@ namespace MultiNotepad.Tests
                 Assert.StartsWith("Érvénytelen fájltípus!", messages.Last());
                 Assert.Equal(3, page.EmailPhone.Rows.Count);
             }
-            Directory.Delete(folder, true);
         }
 
         [Fact]

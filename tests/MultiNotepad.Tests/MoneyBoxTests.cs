@@ -164,18 +164,14 @@ namespace MultiNotepad.Tests
         [Fact]
         public void ImportReadsCsvAndTxtFilesToAppendOrReplaceAndSkipsBadLines()
         {
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
-            string csv = Path.Combine(folder, "penz.csv");
-            File.WriteAllText(csv, string.Join(Environment.NewLine,
+            string csv = NewFile("penz.csv", string.Join(Environment.NewLine,
                 Day(2024, 1, 10) + ";fizetés;1000;;1;januári",
                 "nem dátum;hiba;1;;1;",
                 Day(2024, 1, 11) + ";hibás összeg;12a;;1;",
                 "egy mező",
                 Day(2024, 2, 5) + ";bolt;;300;2"));
-            string txt = Path.Combine(folder, "penz.txt");
-            File.WriteAllText(txt, Day(2024, 3, 1) + "\tposta\t\t40\t\tbélyeg");
-            string other = Path.Combine(folder, "penz.dat");
-            File.WriteAllText(other, Day(2024, 3, 1) + ";x;1;;1;");
+            string txt = NewFile("penz.txt", Day(2024, 3, 1) + "\tposta\t\t40\t\tbélyeg");
+            string other = NewFile("penz.dat", Day(2024, 3, 1) + ";x;1;;1;");
             using (MainForm form = Ui.StartMainForm())
             {
                 DataGridView grid;
@@ -196,7 +192,6 @@ namespace MultiNotepad.Tests
                 Assert.StartsWith("Érvénytelen fájltípus!", messages.Last());
                 Assert.Single(page.MoneyTable.Rows);
             }
-            Directory.Delete(folder, true);
         }
 
         [Fact]

@@ -45,13 +45,9 @@ namespace MultiNotepad.Tests
         [Fact]
         public void ImportReadsCsvAndTxtFilesWithOrWithoutHeaderAndCodePage()
         {
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
-            string csv = Path.Combine(folder, "jelszo.csv");
-            File.WriteAllText(csv, string.Join(Environment.NewLine, "Hely;Azonosító;Login;Jelszó;Megjegyzés", "bank;1;jani;titok;x", "rövid;1", "posta;2;feri;abc"));
-            string txt = Path.Combine(folder, "jelszo.txt");
-            File.WriteAllText(txt, string.Join(Environment.NewLine, "Győr\t3\tgéza\tőrző\tű"), Encoding.GetEncoding(1250));
-            string other = Path.Combine(folder, "jelszo.dat");
-            File.WriteAllText(other, "bank;1;jani;titok;x");
+            string csv = NewFile("jelszo.csv", string.Join(Environment.NewLine, "Hely;Azonosító;Login;Jelszó;Megjegyzés", "bank;1;jani;titok;x", "rövid;1", "posta;2;feri;abc"));
+            string txt = NewFile("jelszo.txt", string.Join(Environment.NewLine, "Győr\t3\tgéza\tőrző\tű"), Encoding.GetEncoding(1250));
+            string other = NewFile("jelszo.dat", "bank;1;jani;titok;x");
             using (MainForm form = Ui.StartMainForm())
             {
                 DataGridView grid;
@@ -81,7 +77,6 @@ namespace MultiNotepad.Tests
                 Assert.StartsWith("Érvénytelen fájltípus!", messages.Last());
                 Assert.Equal(2, page.PasswordTable.Rows.Count);
             }
-            Directory.Delete(folder, true);
         }
 
         [Fact]
