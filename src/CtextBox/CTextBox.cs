@@ -234,7 +234,7 @@ namespace CtextBox
                 {
                     if (findForm.StartIndex == -1)
                     {
-                        CMessageBox.Show(true, "'" + findForm.Text + "' nincs a szövegben");
+                        CMessageBox.Show(true, "'" + findForm.FindText + "' nincs a szövegben");
                     }
                     else
                     {
@@ -254,7 +254,7 @@ namespace CtextBox
                 {
                     if (findForm.StartIndex == -1)
                     {
-                        CMessageBox.Show(true, "'" + findForm.Text + "' nincs a szövegben");
+                        CMessageBox.Show(true, "'" + findForm.FindText + "' nincs a szövegben");
                     }
                     else
                     {
@@ -272,7 +272,7 @@ namespace CtextBox
                 {
                     if (findForm.StartIndex == -1)
                     {
-                        CMessageBox.Show(true, "'" + findForm.Text + "' nincs a szövegben");
+                        CMessageBox.Show(true, "'" + findForm.FindText + "' nincs a szövegben");
                     }
                     else
                     {
@@ -290,7 +290,7 @@ namespace CtextBox
                 {
                     if (findForm.StartIndex == -1)
                     {
-                        CMessageBox.Show(true, "'" + findForm.Text + "' nincs a szövegben");
+                        CMessageBox.Show(true, "'" + findForm.FindText + "' nincs a szövegben");
                     }
                     else
                     {
@@ -466,7 +466,7 @@ namespace CtextBox
                         selStart = textBox.Text.IndexOf(findForm.FindText);
                         if (selStart < 0)
                         {
-                            CMessageBox.Show(true, "'" + findForm.Text + "' nincs a szövegben");
+                            CMessageBox.Show(true, "'" + findForm.FindText + "' nincs a szövegben");
                         }
                         else
                         {
@@ -493,7 +493,7 @@ namespace CtextBox
                                     }
                                     else selStart += findForm.FindText.Length;
                                 }
-                            } while (selStart > 1);
+                            } while (selStart > -1);
                         }
                     }
                     else
@@ -518,7 +518,7 @@ namespace CtextBox
                             selStart = textBox.Text.IndexOf(findForm.FindText);
                             if (selStart < 0)
                             {
-                                CMessageBox.Show(true, "'" + findForm.Text + "' nincs a szövegben");
+                                CMessageBox.Show(true, "'" + findForm.FindText + "' nincs a szövegben");
                             }
                             else
                             {
@@ -548,7 +548,7 @@ namespace CtextBox
                         selStart = textBox2.Text.IndexOf(findForm.FindText);
                         if (selStart < 0)
                         {
-                            CMessageBox.Show(true, "'" + findForm.Text + "' nincs a szövegben");
+                            CMessageBox.Show(true, "'" + findForm.FindText + "' nincs a szövegben");
                         }
                         else
                         {
@@ -568,7 +568,7 @@ namespace CtextBox
                                     }
                                     else selStart += findForm.FindText.Length;
                                 }
-                            } while (selStart > 1);
+                            } while (selStart > -1);
                         }
                     }
                     else
@@ -589,7 +589,7 @@ namespace CtextBox
                             selStart = textBox2.Text.IndexOf(findForm.FindText);
                             if (selStart < 0)
                             {
-                                CMessageBox.Show(true, "'" + findForm.Text + "' nincs a szövegben");
+                                CMessageBox.Show(true, "'" + findForm.FindText + "' nincs a szövegben");
                             }
                             else
                             {
@@ -619,7 +619,7 @@ namespace CtextBox
                         selStart = textBox3.Text.IndexOf(findForm.FindText);
                         if (selStart < 0)
                         {
-                            CMessageBox.Show(true, "'" + findForm.Text + "' nincs a szövegben");
+                            CMessageBox.Show(true, "'" + findForm.FindText + "' nincs a szövegben");
                         }
                         else
                         {
@@ -639,7 +639,7 @@ namespace CtextBox
                                     }
                                     else selStart += findForm.FindText.Length;
                                 }
-                            } while (selStart > 1);
+                            } while (selStart > -1);
                         }
                     }
                     else
@@ -660,7 +660,7 @@ namespace CtextBox
                             selStart = textBox3.Text.IndexOf(findForm.FindText);
                             if (selStart < 0)
                             {
-                                CMessageBox.Show(true, "'" + findForm.Text + "' nincs a szövegben");
+                                CMessageBox.Show(true, "'" + findForm.FindText + "' nincs a szövegben");
                             }
                             else
                             {
@@ -690,7 +690,7 @@ namespace CtextBox
                         selStart = textBox4.Text.IndexOf(findForm.FindText);
                         if (selStart < 0)
                         {
-                            CMessageBox.Show(true, "'" + findForm.Text + "' nincs a szövegben");
+                            CMessageBox.Show(true, "'" + findForm.FindText + "' nincs a szövegben");
                             return;
                         }
                         else
@@ -711,7 +711,7 @@ namespace CtextBox
                                     }
                                     else selStart += findForm.FindText.Length;
                                 }
-                            } while (selStart > 1);
+                            } while (selStart > -1);
                         }
                     }
                     else
@@ -733,7 +733,7 @@ namespace CtextBox
                             selStart = textBox4.Text.IndexOf(findForm.FindText);
                             if (selStart < 0)
                             {
-                                CMessageBox.Show(true, "'" + findForm.Text + "' nincs a szövegben");
+                                CMessageBox.Show(true, "'" + findForm.FindText + "' nincs a szövegben");
                                 return;
                             }
                             else
@@ -810,14 +810,14 @@ namespace CtextBox
                     if (textBox.Text.Substring(index, mParagraph.Length) == mParagraph)
                     {
                         firstRow = textBox.Text.Substring(0, index);
-                        restRows = textBox.Text.Substring(index + mParagraph.Length, textBox.TextLength - index - 1 - mParagraph.Length);
+                        restRows = textBox.Text.Substring(index + mParagraph.Length, textBox.TextLength - index - mParagraph.Length);
                         textBox.Text = firstRow + restRows;
                         textBox.SelectionStart = index;
                     }
                     else
                     {
                         firstRow = textBox.Text.Substring(0, index);
-                        restRows = textBox.Text.Substring(index, textBox.TextLength - index - 1);
+                        restRows = textBox.Text.Substring(index, textBox.TextLength - index);
                         textBox.Text = firstRow + mParagraph + restRows;
                         textBox.SelectionStart = index;
                     }
@@ -832,14 +832,14 @@ namespace CtextBox
                     if (textBox2.Text.Substring(index, mParagraph.Length) == mParagraph)
                     {
                         firstRow = textBox2.Text.Substring(0, index);
-                        restRows = textBox2.Text.Substring(index + mParagraph.Length, textBox2.TextLength - index - 1 - mParagraph.Length);
+                        restRows = textBox2.Text.Substring(index + mParagraph.Length, textBox2.TextLength - index - mParagraph.Length);
                         textBox2.Text = firstRow + restRows;
                         textBox2.SelectionStart = index;
                     }
                     else
                     {
                         firstRow = textBox2.Text.Substring(0, index);
-                        restRows = textBox2.Text.Substring(index, textBox2.TextLength - index - 1);
+                        restRows = textBox2.Text.Substring(index, textBox2.TextLength - index);
                         textBox2.Text = firstRow + mParagraph + restRows;
                         textBox2.SelectionStart = index;
                     }
@@ -854,14 +854,14 @@ namespace CtextBox
                     if (textBox3.Text.Substring(index, mParagraph.Length) == mParagraph)
                     {
                         firstRow = textBox3.Text.Substring(0, index);
-                        restRows = textBox3.Text.Substring(index + mParagraph.Length, textBox3.TextLength - index - 1 - mParagraph.Length);
+                        restRows = textBox3.Text.Substring(index + mParagraph.Length, textBox3.TextLength - index - mParagraph.Length);
                         textBox3.Text = firstRow + restRows;
                         textBox3.SelectionStart = index;
                     }
                     else
                     {
                         firstRow = textBox3.Text.Substring(0, index);
-                        restRows = textBox3.Text.Substring(index, textBox3.TextLength - index - 1);
+                        restRows = textBox3.Text.Substring(index, textBox3.TextLength - index);
                         textBox3.Text = firstRow + mParagraph + restRows;
                         textBox3.SelectionStart = index;
                     }
@@ -876,14 +876,14 @@ namespace CtextBox
                     if (textBox4.Text.Substring(index, mParagraph.Length) == mParagraph)
                     {
                         firstRow = textBox4.Text.Substring(0, index);
-                        restRows = textBox4.Text.Substring(index + mParagraph.Length, textBox4.TextLength - index - 1 - mParagraph.Length);
+                        restRows = textBox4.Text.Substring(index + mParagraph.Length, textBox4.TextLength - index - mParagraph.Length);
                         textBox4.Text = firstRow + restRows;
                         textBox4.SelectionStart = index;
                     }
                     else
                     {
                         firstRow = textBox4.Text.Substring(0, index);
-                        restRows = textBox4.Text.Substring(index, textBox4.TextLength - index - 1);
+                        restRows = textBox4.Text.Substring(index, textBox4.TextLength - index);
                         textBox4.Text = firstRow + mParagraph + restRows;
                         textBox4.SelectionStart = index;
                     }

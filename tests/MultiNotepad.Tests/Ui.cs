@@ -28,6 +28,7 @@ namespace MultiNotepad.Tests
         /// <summary>Windows that opened outside Run: the watchdog closed them.</summary>
         public static readonly List<string> Unanswered = new List<string>();
         static Timer watchdog;
+        static readonly FieldInfo hasFocus = typeof(Control).GetField("has_focus", BindingFlags.Instance | BindingFlags.NonPublic);
         static bool isRunning;
 
         /// <summary>Reads the licence as Program.Main does, then shows the main window.</summary>
@@ -175,25 +176,34 @@ namespace MultiNotepad.Tests
             List<string> messages = new List<string>();
             List<string> errors = new List<string>();
             HashSet<Form> seen = new HashSet<Form>();
+            // Windows gives the focus back to the control that had it when a modal window
+            // closes, before ShowDialog returns; Mono does not, so that is done here.
+            Control focused = Application.OpenForms.Cast<Form>().SelectMany(All).FirstOrDefault(c => c.Focused);
             Timer timer = new Timer { Interval = 50 };
+            // An answer runs from the window's message queue, not inside the tick, so that a
+            // window it opens (a message from an OK button) gets the next answer from the timer.
             timer.Tick += (s, e) =>
             {
                 Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
                 if (form == null) return;
                 seen.Add(form);
                 if (form is CMessageBox) messages.Add(Text(form));
-                timer.Stop();
-                try
+                if (focused != null)
+                    form.VisibleChanged += (s2, e2) => { if (!form.Visible) hasFocus.SetValue(focused, true); };
+                Action<Form> answer = answers.Count > 0 ? answers.Dequeue() : null;
+                form.BeginInvoke((Action)(() =>
                 {
-                    if (answers.Count == 0) throw new InvalidOperationException("unexpected window");
-                    answers.Dequeue()(form);
-                }
-                catch (Exception ex)
-                {
-                    errors.Add(form.GetType().Name + " " + Text(form) + ": " + ex.Message);
-                    form.DialogResult = DialogResult.Cancel;
-                }
-                timer.Start();
+                    try
+                    {
+                        if (answer == null) throw new InvalidOperationException("unexpected window");
+                        answer(form);
+                    }
+                    catch (Exception ex)
+                    {
+                        errors.Add(form.GetType().Name + " " + Text(form) + ": " + ex.Message);
+                        form.DialogResult = DialogResult.Cancel;
+                    }
+                }));
             };
             timer.Start();
             isRunning = true;
