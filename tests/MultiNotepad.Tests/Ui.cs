@@ -60,8 +60,9 @@ namespace MultiNotepad.Tests
         public static T Page<T>(Form pForm) where T : Control
         {
             T page = All(pForm).OfType<T>().First();
-            TabPage tab = page.Parent as TabPage;
-            if (tab != null) ((TabControl)tab.Parent).SelectedTab = tab;
+            Control tab = page;
+            while (!(tab is TabPage)) tab = tab.Parent;
+            ((TabControl)tab.Parent).SelectedTab = (TabPage)tab;
             Application.DoEvents();
             return page;
         }
