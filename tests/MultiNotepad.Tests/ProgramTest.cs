@@ -45,7 +45,7 @@ namespace MultiNotepad.Tests
             if (Directory.Exists(Ui.ArchiveFolder)) Directory.Delete(Ui.ArchiveFolder, true);
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             DeleteProgramFiles();
             if (Directory.Exists(folder)) Directory.Delete(folder, true);
