@@ -239,6 +239,7 @@ namespace MultiNotepad
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "MultiNotepad";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             this.tabControl.ResumeLayout(false);
             this.textTabPage.ResumeLayout(false);
             this.memoTabPage.ResumeLayout(false);

@@ -1,10 +1,16 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 
 namespace MultiNotepad
 {
     /// <summary>
-    /// The main window: one tab for each page of the notebook.
+    /// The main window: one tab for each page of the notebook. The pages' contents are kept in
+    /// MultiNote.xml beside the executable, read at start and written at closing.
     /// </summary>
     public partial class MainForm : Form
     {
@@ -13,20 +19,139 @@ namespace MultiNotepad
         /// </summary>
         private string dataFile = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "MultiNote.xml");
         private MultiNoteDataSet multiNoteDataSet = new MultiNoteDataSet();
+        private TypeConverter fontConverter = TypeDescriptor.GetConverter(typeof(Font));
 
         public MainForm(string pLicenceOwner)
         {
             InitializeComponent();
             this.Text = "MultiNotepad - " + pLicenceOwner;
-            // The grid pages start with their grid's own font as the table font.
-            cMoneyBox.TextFont = cMoneyBox.GridFont;
-            cPassword.TextFont = cPassword.GridFont;
-            cEmailPhone.TextFont = cEmailPhone.GridFont;
-            cFileBackup.TextFont = cFileBackup.GridFont;
-            // The cash-flow types come from the data file; without it the type list stays empty.
+            // A missing file or table leaves the page as it is.
             if (File.Exists(dataFile))
                 multiNoteDataSet.ReadXml(dataFile);
+
+            cTextBox.Text = GetSetting("Text", cTextBox.Text);
+            cTextBox.Text2 = GetSetting("Text2", cTextBox.Text2);
+            cTextBox.Text3 = GetSetting("Text3", cTextBox.Text3);
+            cTextBox.Text4 = GetSetting("Text4", cTextBox.Text4);
+
+            cMemoBox.MemoText = GetSetting("MemoText", cMemoBox.MemoText);
+            cMemoBox.TextBackColor = Color.FromArgb(Convert.ToInt32(GetSetting("TextBackColor", cMemoBox.TextBackColor.ToArgb().ToString())));
+            cMemoBox.TextBoxHeight = GetSetting("TextBoxHeight", cMemoBox.TextBoxHeight);
+            cMemoBox.PinType = Convert.ToInt32(GetSetting("PinType", cMemoBox.PinType.ToString()));
+            cMemoBox.PinSizeX = Convert.ToInt32(GetSetting("PinSizeX", cMemoBox.PinSizeX.ToString()));
+            cMemoBox.PinSizeY = Convert.ToInt32(GetSetting("PinSizeY", cMemoBox.PinSizeY.ToString()));
+
+            // The cash-flow types come from the data file; without it the type list stays empty.
             cMoneyBox.CashflowType = multiNoteDataSet.CashflowType;
+            if (multiNoteDataSet.Tables.Contains("MoneyTable")) cMoneyBox.MoneyTable = multiNoteDataSet.Tables["MoneyTable"];
+            // The styles come before the rows, which take them when they are bound.
+            if (multiNoteDataSet.Tables.Contains("PasswordCell")) cPassword.PasswordCell = multiNoteDataSet.Tables["PasswordCell"];
+            if (multiNoteDataSet.Tables.Contains("PasswordTable")) cPassword.PasswordTable = multiNoteDataSet.Tables["PasswordTable"];
+            if (multiNoteDataSet.Tables.Contains("EmailCell")) cEmailPhone.EmailCell = multiNoteDataSet.Tables["EmailCell"];
+            if (multiNoteDataSet.Tables.Contains("EmailPhone")) cEmailPhone.EmailPhone = multiNoteDataSet.Tables["EmailPhone"];
+            // Before the page's Load, which adds the archive folder's files that have no row.
+            if (multiNoteDataSet.Tables.Contains("FileBackupCell")) cFileBackup.FileBackupCell = multiNoteDataSet.Tables["FileBackupCell"];
+            if (multiNoteDataSet.Tables.Contains("FileBackupTable")) cFileBackup.FileBackupTable = multiNoteDataSet.Tables["FileBackupTable"];
+
+            cTranslateBox.FromText = GetSetting("FromText", cTranslateBox.FromText);
+            cTranslateBox.ToText = GetSetting("ToText", cTranslateBox.ToText);
+            cTranslateBox.FromLanguageIx = Convert.ToInt32(GetSetting("FromLanguageIx", cTranslateBox.FromLanguageIx.ToString()));
+            cTranslateBox.ToLanguageIx = Convert.ToInt32(GetSetting("ToLanguageIx", cTranslateBox.ToLanguageIx.ToString()));
+
+            string picture = GetSetting("PicTurebocImage", string.Empty);
+            if (picture.Length > 0)
+                cPictureBox.PicTurebocImage = Image.FromStream(new MemoryStream(Convert.FromBase64String(picture)));
+
+            // Each page's table font: the saved one, else the grid's own font.
+            cTextBox.TextFont = GetFont("cTextBox", cTextBox.TextFont);
+            cMemoBox.TextFont = GetFont("cMemoBox", cMemoBox.TextFont);
+            cMoneyBox.TextFont = GetFont("cMoneyBox", cMoneyBox.GridFont);
+            cPassword.TextFont = GetFont("cPassword", cPassword.GridFont);
+            cEmailPhone.TextFont = GetFont("cEmailPhone", cEmailPhone.GridFont);
+            cFileBackup.TextFont = GetFont("cFileBackup", cFileBackup.GridFont);
+            cTranslateBox.TextFont = GetFont("cTranslateBox", cTranslateBox.TextFont);
+        }
+
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            SetSetting("Text", cTextBox.Text);
+            SetSetting("Text2", cTextBox.Text2);
+            SetSetting("Text3", cTextBox.Text3);
+            SetSetting("Text4", cTextBox.Text4);
+
+            SetSetting("MemoText", cMemoBox.MemoText);
+            SetSetting("TextBackColor", cMemoBox.TextBackColor.ToArgb().ToString());
+            SetSetting("TextBoxHeight", cMemoBox.TextBoxHeight);
+            SetSetting("PinType", cMemoBox.PinType.ToString());
+            SetSetting("PinSizeX", cMemoBox.PinSizeX.ToString());
+            SetSetting("PinSizeY", cMemoBox.PinSizeY.ToString());
+
+            multiNoteDataSet.CashflowType.Clear();
+            multiNoteDataSet.CashflowType.Merge(cMoneyBox.CashflowType);
+            foreach (DataTable table in new[] { cMoneyBox.MoneyTable, cPassword.PasswordCell, cPassword.PasswordTable,
+                cEmailPhone.EmailCell, cEmailPhone.EmailPhone, cFileBackup.FileBackupCell, cFileBackup.FileBackupTable })
+            {
+                if (multiNoteDataSet.Tables.Contains(table.TableName))
+                    multiNoteDataSet.Tables.Remove(table.TableName);
+                DataTable copy = table.Copy();
+                copy.Namespace = multiNoteDataSet.Namespace;
+                multiNoteDataSet.Tables.Add(copy);
+            }
+
+            SetSetting("FromText", cTranslateBox.FromText);
+            SetSetting("ToText", cTranslateBox.ToText);
+            SetSetting("FromLanguageIx", cTranslateBox.FromLanguageIx.ToString());
+            SetSetting("ToLanguageIx", cTranslateBox.ToLanguageIx.ToString());
+
+            string picture = string.Empty;
+            Image image = cPictureBox.PicTurebocImage;
+            if (image != null)
+            {
+                using (MemoryStream stream = new MemoryStream())
+                {
+                    image.Save(stream, ImageFormat.Png);
+                    picture = Convert.ToBase64String(stream.ToArray());
+                }
+            }
+            SetSetting("PicTurebocImage", picture);
+
+            SetFont("cTextBox", cTextBox.TextFont);
+            SetFont("cMemoBox", cMemoBox.TextFont);
+            SetFont("cMoneyBox", cMoneyBox.TextFont);
+            SetFont("cPassword", cPassword.TextFont);
+            SetFont("cEmailPhone", cEmailPhone.TextFont);
+            SetFont("cFileBackup", cFileBackup.TextFont);
+            SetFont("cTranslateBox", cTranslateBox.TextFont);
+
+            // The schema goes with the data, so that the column types come back.
+            multiNoteDataSet.WriteXml(dataFile, XmlWriteMode.WriteSchema);
+        }
+
+        private string GetSetting(string pName, string pDefault)
+        {
+            MultiNoteDataSet.SettingTableRow row = multiNoteDataSet.SettingTable.FindByName(pName);
+            return row == null || row.IsValueNull() ? pDefault : row.Value;
+        }
+
+        private void SetSetting(string pName, string pValue)
+        {
+            MultiNoteDataSet.SettingTableRow row = multiNoteDataSet.SettingTable.FindByName(pName);
+            if (row == null)
+                multiNoteDataSet.SettingTable.AddSettingTableRow(pName, pValue);
+            else
+                row.Value = pValue;
+        }
+
+        private Font GetFont(string pPage, Font pDefault)
+        {
+            string font = GetSetting("TextFont." + pPage, string.Empty);
+            return font.Length > 0 ? (Font)fontConverter.ConvertFromInvariantString(font) : pDefault;
+        }
+
+        private void SetFont(string pPage, Font pFont)
+        {
+            if (pFont != null)
+                SetSetting("TextFont." + pPage, fontConverter.ConvertToInvariantString(pFont));
         }
     }
 }
