@@ -145,13 +145,13 @@ namespace MultiNotepad
         private Font GetFont(string pPage, Font pDefault)
         {
             string font = GetSetting("TextFont." + pPage, string.Empty);
-            return font.Length > 0 ? (Font)fontConverter.ConvertFromInvariantString(font) : pDefault;
+            return font.Length > 0 ? (Font)fontConverter.ConvertFromString(font) : pDefault;
         }
 
         private void SetFont(string pPage, Font pFont)
         {
             if (pFont != null)
-                SetSetting("TextFont." + pPage, fontConverter.ConvertToInvariantString(pFont));
+                SetSetting("TextFont." + pPage, fontConverter.ConvertToString(pFont));
         }
     }
 }

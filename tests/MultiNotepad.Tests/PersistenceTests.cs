@@ -48,7 +48,7 @@ namespace MultiNotepad.Tests
         [Fact]
         public void WhatIsEnteredOnEachPageComesBackAfterClosing()
         {
-            Font font = Ui.TestFont(13f);
+            Font font = Ui.TestFont(12.5f);
             string red = Color.Red.ToArgb().ToString();
             string cellFont = System.ComponentModel.TypeDescriptor.GetConverter(typeof(Font)).ConvertToString(Ui.TestFont(12f));
             Directory.CreateDirectory(Ui.ArchiveFolder);
@@ -108,7 +108,7 @@ namespace MultiNotepad.Tests
             {
                 CTextBox text = Ui.Page<CTextBox>(form);
                 Assert.Equal(new[] { "első oszlop", "második oszlop" }, new[] { text.Text, text.Text2 });
-                Assert.Equal(13f, text.TextFont.Size);
+                Assert.Equal(12.5f, text.TextFont.Size);
 
                 CMemoBox memo = Ui.Page<CMemoBox>(form);
                 Assert.Equal(new object[] { "emlékeztető", Color.LightYellow.ToArgb(), "D" }, new object[] { memo.MemoText, memo.TextBackColor.ToArgb(), memo.TextBoxHeight });
