@@ -13,12 +13,7 @@ namespace MultiNotepad.Tests
     {
         static DataTable Table(params string[][] pRows)
         {
-            DataTable table = new DataTable();
-            foreach (string column in new[] { "Name", "Phone", "Email", "Note" })
-                table.Columns.Add(column);
-            foreach (string[] row in pRows)
-                table.Rows.Add(row);
-            return table;
+            return Ui.Table(new[] { "Name", "Phone", "Email", "Note" }, pRows);
         }
 
         static string[] Rows(DataTable pTable)
@@ -80,13 +75,9 @@ namespace MultiNotepad.Tests
 
                 Ui.DeleteRows(grid, () => Ui.Click(page, "deleteRowBtn"), () => Ui.Invoke(page, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Delete)));
 
-                FileInfo pdf = Ui.PrintedPdf(() => Ui.Run(() => Ui.Click(page, "printBtn"), Ui.Print, Ui.FontType(Ui.TestFont(12f).Name, 12)));
-                Assert.True(pdf.Length > 0);
+                Ui.Prints(page);
 
-                Ui.Run(() => Ui.Click(page, "clearBrowseBtn"), Ui.No);
-                Assert.Equal(2, page.EmailPhone.Rows.Count);
-                Ui.Run(() => Ui.Click(page, "clearBrowseBtn"), Ui.Yes);
-                Assert.Empty(page.EmailPhone.Rows);
+                Ui.Clears(page, page.EmailPhone);
             }
         }
 
@@ -206,9 +197,7 @@ namespace MultiNotepad.Tests
                 CEmailPhone page = Open(form, out grid);
                 Ui.Filling(grid, () => page.EmailPhone = Table(Enumerable.Range(1, LicenceInfo.MaxRow + 1).Select(i => new[] { "név " + i, "", "", "" }).ToArray()));
 
-                Assert.Empty(Ui.Run(() => grid.CurrentCell = grid.Rows[LicenceInfo.MaxRow - 1].Cells[0]));
-                Assert.Equal(new[] { "Nem regisztrált esetben csak 5 sor hozható létre!" },
-                    Ui.Run(() => grid.CurrentCell = grid.Rows[LicenceInfo.MaxRow].Cells[0], Ui.Ok));
+                Ui.WarnsPastTheRowLimit(grid, 0);
             }
         }
 

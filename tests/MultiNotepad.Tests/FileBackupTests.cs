@@ -139,8 +139,7 @@ namespace MultiNotepad.Tests
                 CFileBackup page = Open(form, out grid);
                 Ui.Filling(grid, () => Ui.Run(() => Ui.Click(page, "addRowBtn"), Ui.FileName(NewFile("a.txt"))));
 
-                FileInfo pdf = Ui.PrintedPdf(() => Ui.Run(() => Ui.Click(page, "printBtn"), Ui.Print, Ui.FontType(Ui.TestFont(12f).Name, 12)));
-                Assert.True(pdf.Length > 0);
+                Ui.Prints(page);
             }
         }
 

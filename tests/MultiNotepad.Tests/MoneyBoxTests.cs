@@ -13,12 +13,7 @@ namespace MultiNotepad.Tests
     {
         static DataTable Table(params string[][] pRows)
         {
-            DataTable table = new DataTable();
-            foreach (string column in new[] { "Date", "Name", "Income", "Outcome", "InOutType", "Note" })
-                table.Columns.Add(column);
-            foreach (string[] row in pRows)
-                table.Rows.Add(row);
-            return table;
+            return Ui.Table(new[] { "Date", "Name", "Income", "Outcome", "InOutType", "Note" }, pRows);
         }
 
         static string Day(int pYear, int pMonth, int pDay)
@@ -30,6 +25,15 @@ namespace MultiNotepad.Tests
         {
             CMoneyBox page = Ui.Page<CMoneyBox>(pForm);
             pGrid = Ui.Get<DataGridView>(page, "moneyGrid");
+            return page;
+        }
+
+        /// <summary>Opens the page showing the whole table, with these rows in it.</summary>
+        static CMoneyBox OpenWith(MainForm pForm, out DataGridView pGrid, params string[][] pRows)
+        {
+            CMoneyBox page = Open(pForm, out pGrid);
+            ShowWholeTable(page);
+            Ui.Filling(pGrid, () => page.MoneyTable = Table(pRows));
             return page;
         }
 
@@ -52,9 +56,7 @@ namespace MultiNotepad.Tests
             using (MainForm form = Ui.StartMainForm())
             {
                 DataGridView grid;
-                CMoneyBox page = Open(form, out grid);
-                ShowWholeTable(page);
-                Ui.Filling(grid, () => page.MoneyTable = Table(new[] { Day(2024, 1, 2), "bolt", "", "", "1", "" }));
+                CMoneyBox page = OpenWith(form, out grid, new[] { Day(2024, 1, 2), "bolt", "", "", "1", "" });
 
                 Ui.Type(grid, 0, 0, "0315");
                 Assert.Equal(Day(DateTime.Today.Year, 3, 15), grid.Rows[0].Cells[0].Value);
@@ -97,9 +99,7 @@ namespace MultiNotepad.Tests
             using (MainForm form = Ui.StartMainForm())
             {
                 DataGridView grid;
-                CMoneyBox page = Open(form, out grid);
-                ShowWholeTable(page);
-                Ui.Filling(grid, () => page.MoneyTable = Table(new[] { Day(2024, 1, 2), "bolt", "", "5", "1", "" }));
+                CMoneyBox page = OpenWith(form, out grid, new[] { Day(2024, 1, 2), "bolt", "", "5", "1", "" });
 
                 grid.CurrentCell = grid.Rows[0].Cells[0];
                 foreach (var item in items)
@@ -123,13 +123,11 @@ namespace MultiNotepad.Tests
             using (MainForm form = Ui.StartMainForm())
             {
                 DataGridView grid;
-                CMoneyBox page = Open(form, out grid);
-                ShowWholeTable(page);
-                Ui.Filling(grid, () => page.MoneyTable = Table(
+                CMoneyBox page = OpenWith(form, out grid,
                     new[] { Day(2024, 1, 10), "fizetés", "1000", "", "1", "" },
                     new[] { Day(2024, 2, 5), "bolt", "", "300", "2", "" },
                     new[] { Day(2024, 2, 20), "rezsi", "", "200", "3", "" },
-                    new[] { Day(2023, 12, 30), "régi", "50", "", "1", "" }));
+                    new[] { Day(2023, 12, 30), "régi", "50", "", "1", "" });
                 Ui.Get<ComboBox>(page, "typeFilterCombo").SelectedIndex = -1;
 
                 // With the period's end still empty, the period has no end.
@@ -155,7 +153,7 @@ namespace MultiNotepad.Tests
                 Assert.Equal(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-2).ToShortDateString(), Ui.Get<TextBoxBase>(page, "fromDateEdit").Text);
             }
         }
-    
+
         static string[] Rows(DataTable pTable)
         {
             return pTable.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray.Take(6))).ToArray();
@@ -200,11 +198,9 @@ namespace MultiNotepad.Tests
             using (MainForm form = Ui.StartMainForm())
             {
                 DataGridView grid;
-                CMoneyBox page = Open(form, out grid);
-                ShowWholeTable(page);
-                Ui.Filling(grid, () => page.MoneyTable = Table(
+                CMoneyBox page = OpenWith(form, out grid,
                     new[] { Day(2024, 1, 10), "fizetés", "1000", "", "1", "január" },
-                    new[] { Day(2024, 2, 5), "bolt", "", "300", "2", "" }));
+                    new[] { Day(2024, 2, 5), "bolt", "", "300", "2", "" });
 
                 Ui.Click(page, "copyClipboardBtn");
                 // The type is written as the grid shows it.
@@ -222,9 +218,7 @@ namespace MultiNotepad.Tests
             using (MainForm form = Ui.StartMainForm())
             {
                 DataGridView grid;
-                CMoneyBox page = Open(form, out grid);
-                ShowWholeTable(page);
-                Ui.Filling(grid, () => page.MoneyTable = Table(new[] { Day(2024, 1, 10), "fizetés", "1000", "", "1", "" }));
+                CMoneyBox page = OpenWith(form, out grid, new[] { Day(2024, 1, 10), "fizetés", "1000", "", "1", "" });
 
                 Ui.Run(() => Ui.Click(page, "setTableStyleBtn"), Ui.Font(font));
                 Assert.Equal(font, page.TextFont);
@@ -245,19 +239,14 @@ namespace MultiNotepad.Tests
             using (MainForm form = Ui.StartMainForm())
             {
                 DataGridView grid;
-                CMoneyBox page = Open(form, out grid);
-                ShowWholeTable(page);
-                Ui.Filling(grid, () => page.MoneyTable = Table(
+                CMoneyBox page = OpenWith(form, out grid,
                     new[] { Day(2024, 1, 10), "fizetés", "1000", "", "1", "" },
                     new[] { Day(2024, 2, 5), "bolt", "", "300", "2", "" },
-                    new[] { Day(2024, 2, 6), "posta", "", "30", "2", "" }));
+                    new[] { Day(2024, 2, 6), "posta", "", "30", "2", "" });
 
                 Ui.DeleteRows(grid, () => Ui.Click(page, "deleteRowBtn"), () => Ui.Invoke(page, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Delete)));
 
-                Ui.Run(() => Ui.Click(page, "clearBrowseBtn"), Ui.No);
-                Assert.Equal(3, page.MoneyTable.Rows.Count);
-                Ui.Run(() => Ui.Click(page, "clearBrowseBtn"), Ui.Yes);
-                Assert.Empty(page.MoneyTable.Rows);
+                Ui.Clears(page, page.MoneyTable);
             }
         }
 
@@ -267,12 +256,9 @@ namespace MultiNotepad.Tests
             using (MainForm form = Ui.StartMainForm())
             {
                 DataGridView grid;
-                CMoneyBox page = Open(form, out grid);
-                ShowWholeTable(page);
-                Ui.Filling(grid, () => page.MoneyTable = Table(new[] { Day(2024, 1, 10), "fizetés", "1000", "", "1", "" }));
+                CMoneyBox page = OpenWith(form, out grid, new[] { Day(2024, 1, 10), "fizetés", "1000", "", "1", "" });
 
-                FileInfo pdf = Ui.PrintedPdf(() => Ui.Run(() => Ui.Click(page, "printBtn"), Ui.Print, Ui.FontType(Ui.TestFont(12f).Name, 12)));
-                Assert.True(pdf.Length > 0);
+                Ui.Prints(page);
             }
         }
 
@@ -282,14 +268,10 @@ namespace MultiNotepad.Tests
             using (MainForm form = Ui.StartMainForm())
             {
                 DataGridView grid;
-                CMoneyBox page = Open(form, out grid);
-                ShowWholeTable(page);
-                Ui.Filling(grid, () => page.MoneyTable = Table(Enumerable.Range(1, LicenceInfo.MaxRow + 1)
-                    .Select(d => new[] { Day(2024, 1, d), "tétel " + d, "1", "", "1", "" }).ToArray()));
+                CMoneyBox page = OpenWith(form, out grid, Enumerable.Range(1, LicenceInfo.MaxRow + 1)
+                    .Select(d => new[] { Day(2024, 1, d), "tétel " + d, "1", "", "1", "" }).ToArray());
 
-                Assert.Empty(Ui.Run(() => grid.CurrentCell = grid.Rows[LicenceInfo.MaxRow - 1].Cells[1]));
-                Assert.Equal(new[] { "Nem regisztrált esetben csak 5 sor hozható létre!" },
-                    Ui.Run(() => grid.CurrentCell = grid.Rows[LicenceInfo.MaxRow].Cells[1], Ui.Ok));
+                Ui.WarnsPastTheRowLimit(grid, 1);
             }
         }
 

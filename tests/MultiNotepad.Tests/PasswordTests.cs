@@ -15,12 +15,7 @@ namespace MultiNotepad.Tests
     {
         static DataTable Table(params string[][] pRows)
         {
-            DataTable table = new DataTable();
-            foreach (string column in new[] { "Name", "Identifier", "Login", "Password", "Note" })
-                table.Columns.Add(column);
-            foreach (string[] row in pRows)
-                table.Rows.Add(row);
-            return table;
+            return Ui.Table(new[] { "Name", "Identifier", "Login", "Password", "Note" }, pRows);
         }
 
         static string[] Rows(DataTable pTable)
@@ -94,10 +89,7 @@ namespace MultiNotepad.Tests
 
                 Ui.DeleteRows(grid, () => Ui.Click(page, "deleteRowBtn"), () => Ui.Invoke(page, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Delete)));
 
-                Ui.Run(() => Ui.Click(page, "clearBrowseBtn"), Ui.No);
-                Assert.Equal(3, page.PasswordTable.Rows.Count);
-                Ui.Run(() => Ui.Click(page, "clearBrowseBtn"), Ui.Yes);
-                Assert.Empty(page.PasswordTable.Rows);
+                Ui.Clears(page, page.PasswordTable);
             }
         }
 
@@ -191,9 +183,7 @@ namespace MultiNotepad.Tests
                 CPassword page = Open(form, out grid);
                 Ui.Filling(grid, () => page.PasswordTable = Table(Enumerable.Range(1, LicenceInfo.MaxRow + 1).Select(i => new[] { "hely " + i, "", "", "", "" }).ToArray()));
 
-                Assert.Empty(Ui.Run(() => grid.CurrentCell = grid.Rows[LicenceInfo.MaxRow - 1].Cells[0]));
-                Assert.Equal(new[] { "Nem regisztrált esetben csak 5 sor hozható létre!" },
-                    Ui.Run(() => grid.CurrentCell = grid.Rows[LicenceInfo.MaxRow].Cells[0], Ui.Ok));
+                Ui.WarnsPastTheRowLimit(grid, 0);
             }
         }
 

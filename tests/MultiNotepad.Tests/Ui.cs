@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -115,6 +116,45 @@ namespace MultiNotepad.Tests
                 Filling(pGrid, pDeletes[i]);
                 Assert.Equal(rows - 1, pGrid.Rows.Count);
             }
+        }
+
+        /// <summary>A table of strings, as the pages' host properties take them.</summary>
+        public static DataTable Table(string[] pColumns, params string[][] pRows)
+        {
+            DataTable table = new DataTable();
+            foreach (string column in pColumns)
+                table.Columns.Add(column);
+            foreach (string[] row in pRows)
+                table.Rows.Add(row);
+            return table;
+        }
+
+        /// <summary>
+        /// Entering the row past LicenceInfo.MaxRow warns an unregistered user; the last allowed
+        /// row does not.
+        /// </summary>
+        public static void WarnsPastTheRowLimit(DataGridView pGrid, int pColumn)
+        {
+            Assert.Empty(Run(() => pGrid.CurrentCell = pGrid.Rows[LicenceInfo.MaxRow - 1].Cells[pColumn]));
+            Assert.Equal(new[] { "Nem regisztrált esetben csak 5 sor hozható létre!" },
+                Run(() => pGrid.CurrentCell = pGrid.Rows[LicenceInfo.MaxRow].Cells[pColumn], Ok));
+        }
+
+        /// <summary>"Tartalom törlése": No keeps the rows, Yes empties the table.</summary>
+        public static void Clears(Control pPage, DataTable pTable)
+        {
+            int rows = pTable.Rows.Count;
+            Run(() => Click(pPage, "clearBrowseBtn"), No);
+            Assert.Equal(rows, pTable.Rows.Count);
+            Run(() => Click(pPage, "clearBrowseBtn"), Yes);
+            Assert.Empty(pTable.Rows);
+        }
+
+        /// <summary>The grid pages' print: the printer, then the font; a PDF comes out.</summary>
+        public static void Prints(Control pPage)
+        {
+            FileInfo pdf = PrintedPdf(() => Run(() => Click(pPage, "printBtn"), Print, FontType(TestFont(12f).Name, 12)));
+            Assert.True(pdf.Length > 0);
         }
 
         /// <summary>
