@@ -212,14 +212,7 @@ namespace MultiNotepad.Tests
                 Ui.Filling(grid, () => page.EmailPhone = Table(Bela));
                 Assert.Equal(new[] { "Béla|+36 30 111|bela@posta.hu|" }, Rows(page.EmailPhone));
 
-                DataTable cells = page.EmailCell.Clone();
-                DataRow cell = cells.NewRow();
-                cell["RowNr"] = "0";
-                cell["ColumnNr"] = "0";
-                cell["Font"] = System.ComponentModel.TypeDescriptor.GetConverter(typeof(Font)).ConvertToString(Ui.TestFont(12f));
-                cell["ForeColor"] = Color.Red.ToArgb().ToString();
-                cell["BackColor"] = Color.Yellow.ToArgb().ToString();
-                cells.Rows.Add(cell);
+                DataTable cells = Ui.CellStyle(page.EmailCell, 0, 0);
                 page.EmailCell = cells;
                 page.EmailCell = cells;
                 Assert.Single(page.EmailCell.Rows);

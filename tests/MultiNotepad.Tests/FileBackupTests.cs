@@ -197,14 +197,7 @@ namespace MultiNotepad.Tests
                 DataTable rows = host.FileBackupTable.Clone();
                 rows.Rows.Add("my.report.v2", "my.report.v2.pdf", "pdf", "megjegyzés");
                 host.FileBackupTable = rows;
-                DataTable cells = host.FileBackupCell.Clone();
-                DataRow cell = cells.NewRow();
-                cell["RowNr"] = "0";
-                cell["ColumnNr"] = "3";
-                cell["Font"] = TypeDescriptor.GetConverter(typeof(Font)).ConvertToString(Ui.TestFont(12f));
-                cell["ForeColor"] = Color.Red.ToArgb().ToString();
-                cell["BackColor"] = Color.Yellow.ToArgb().ToString();
-                cells.Rows.Add(cell);
+                DataTable cells = Ui.CellStyle(host.FileBackupCell, 0, 3);
                 host.FileBackupCell = cells;
                 host.FileBackupCell = cells;
             }))

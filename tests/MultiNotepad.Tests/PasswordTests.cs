@@ -199,14 +199,7 @@ namespace MultiNotepad.Tests
                 page.PasswordTable = rows;
                 Assert.Equal(new[] { "bank|1|jani|titok|x", "bank|1|jani|titok|x" }, Rows(page.PasswordTable));
 
-                DataTable cells = page.PasswordCell.Clone();
-                DataRow cell = cells.NewRow();
-                cell["RowNr"] = "0";
-                cell["ColumnNr"] = "2";
-                cell["Font"] = TypeDescriptor.GetConverter(typeof(Font)).ConvertToString(Ui.TestFont(12f));
-                cell["ForeColor"] = Color.Red.ToArgb().ToString();
-                cell["BackColor"] = Color.Yellow.ToArgb().ToString();
-                cells.Rows.Add(cell);
+                DataTable cells = Ui.CellStyle(page.PasswordCell, 0, 2);
                 page.PasswordCell = cells;
                 page.PasswordCell = cells;
                 Assert.Single(page.PasswordCell.Rows);

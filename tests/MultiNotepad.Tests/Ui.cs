@@ -130,6 +130,23 @@ namespace MultiNotepad.Tests
         }
 
         /// <summary>
+        /// A cell style table like pLike, with one entry: red on yellow in a 12 point font, as
+        /// the grid pages keep it (colours as ARGB numbers, the font in the converter's form).
+        /// </summary>
+        public static DataTable CellStyle(DataTable pLike, int pRow, int pColumn)
+        {
+            DataTable cells = pLike.Clone();
+            DataRow cell = cells.NewRow();
+            cell["RowNr"] = pRow.ToString();
+            cell["ColumnNr"] = pColumn.ToString();
+            cell["Font"] = System.ComponentModel.TypeDescriptor.GetConverter(typeof(Font)).ConvertToString(TestFont(12f));
+            cell["ForeColor"] = System.Drawing.Color.Red.ToArgb().ToString();
+            cell["BackColor"] = System.Drawing.Color.Yellow.ToArgb().ToString();
+            cells.Rows.Add(cell);
+            return cells;
+        }
+
+        /// <summary>
         /// Entering the row past LicenceInfo.MaxRow warns an unregistered user; the last allowed
         /// row does not.
         /// </summary>
