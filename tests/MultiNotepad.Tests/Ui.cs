@@ -386,7 +386,10 @@ namespace MultiNotepad.Tests
         /// </summary>
         public static FileInfo PrintedPdf(Action pPrintJob)
         {
-            DirectoryInfo pdfFolder = new DirectoryInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF"));
+            // cups-pdf writes into ~/PDF of the job's user, as the user database has it.
+            string home = File.ReadAllLines("/etc/passwd").Select(l => l.Split(':'))
+                .Where(f => f[0] == Environment.UserName).Select(f => f[5]).FirstOrDefault();
+            DirectoryInfo pdfFolder = new DirectoryInfo(Path.Combine(home ?? Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF"));
             DateTime start = DateTime.Now.AddSeconds(-1);
             pPrintJob();
             for (int i = 0; i < 100; i++)
