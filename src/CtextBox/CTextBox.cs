@@ -1208,7 +1208,7 @@ namespace CtextBox
                     if (savefileDialog1.ShowDialog() == DialogResult.OK)
                     {
                         // The using block closes the file before the success message is shown.
-                        using (StreamWriter sw = new StreamWriter(savefileDialog1.FileName))
+                        using (StreamWriter sw = new StreamWriter(savefileDialog1.FileName, false, System.Text.Encoding.GetEncoding(1250)))
                         {
                             // WriteLine adds a newline after the text, so a saved file always ends
                             // with one line break more than the box held.
@@ -1245,7 +1245,7 @@ namespace CtextBox
                     if (!form.IsOk) return;
                     // The file name from the form is appended to backupPath, which already ends in
                     // a backslash.
-                    using (StreamWriter sw = new StreamWriter(backupPath + form.FileName))
+                    using (StreamWriter sw = new StreamWriter(backupPath + form.FileName, false, System.Text.Encoding.GetEncoding(1250)))
                     {
                         sw.WriteLine(textToFile);
                     }

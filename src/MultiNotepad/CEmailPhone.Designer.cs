@@ -103,6 +103,7 @@ namespace MultiNotepad
             this.emailPhoneGrid.TabIndex = 0;
             this.emailPhoneGrid.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.emailPhoneGrid_CellContentClick);
             this.emailPhoneGrid.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.emailPhoneGrid_DataBindingComplete);
+            this.emailPhoneGrid.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CEmailPhone_KeyDown);
             this.emailPhoneGrid.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.emailPhoneGrid_RowEnter);
             // 
             // nameColumn

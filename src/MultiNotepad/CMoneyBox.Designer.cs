@@ -149,6 +149,7 @@ namespace MultiNotepad
             this.moneyGrid.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.moneyGrid_CellValueChanged);
             this.moneyGrid.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.moneyGrid_DataBindingComplete);
             this.moneyGrid.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.moneyGrid_DataError);
+            this.moneyGrid.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CMoneyBox_KeyDown);
             this.moneyGrid.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.moneyGrid_RowEnter);
             // 
             // dateColumn

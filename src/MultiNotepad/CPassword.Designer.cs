@@ -117,6 +117,7 @@ namespace MultiNotepad
         	this.passwordGrid.Size = new System.Drawing.Size(600, 114);
         	this.passwordGrid.TabIndex = 0;
         	this.passwordGrid.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.passwordGrid_DataBindingComplete);
+        	this.passwordGrid.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CPassword_KeyDown);
         	this.passwordGrid.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.passwordGrid_RowEnter);
         	// 
         	// nameColumn

@@ -36,8 +36,9 @@ namespace MultiNotepad
         public GetFontType()
         {
             InitializeComponent();
-            fontCombo.Items.AddRange(FontFamily.Families.Select(f => f.Name).ToArray());
-            fontCombo.Text = "Arial";
+            // Each family once; "Arial" is preselected where it is installed, else the first family.
+            fontCombo.Items.AddRange(FontFamily.Families.Select(f => f.Name).Distinct().ToArray());
+            fontCombo.SelectedItem = fontCombo.Items.Contains("Arial") ? "Arial" : fontCombo.Items[0];
         }
 
         private void okBtn_Click(object sender, EventArgs e)

@@ -73,7 +73,7 @@ namespace MultiNotepad.Tests
                 Assert.Equal(string.Join(Environment.NewLine, "Név\tTelefonszám\tEmail cím/Honlap cím\tMegjegyzés",
                     "Anna\t+36 1 234\thttps://anna.hu\tbarát", "Béla\t+36 30 111\tbela@posta.hu\t", ""), Clipboard.GetText());
 
-                Ui.DeleteRows(grid, () => Ui.Click(page, "deleteRowBtn"), () => Ui.Invoke(page, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Delete)));
+                Ui.DeleteRows(grid, () => Ui.Click(page, "deleteRowBtn"), () => Ui.Invoke(grid, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Delete)));
 
                 Ui.Prints(page);
 

@@ -244,7 +244,7 @@ namespace MultiNotepad.Tests
                     new[] { Day(2024, 2, 5), "bolt", "", "300", "2", "" },
                     new[] { Day(2024, 2, 6), "posta", "", "30", "2", "" });
 
-                Ui.DeleteRows(grid, () => Ui.Click(page, "deleteRowBtn"), () => Ui.Invoke(page, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Delete)));
+                Ui.DeleteRows(grid, () => Ui.Click(page, "deleteRowBtn"), () => Ui.Invoke(grid, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Delete)));
 
                 Ui.Clears(page, page.MoneyTable);
             }
@@ -259,6 +259,27 @@ namespace MultiNotepad.Tests
                 CMoneyBox page = OpenWith(form, out grid, new[] { Day(2024, 1, 10), "fizetés", "1000", "", "1", "" });
 
                 Ui.Prints(page);
+            }
+        }
+
+        [Fact]
+        public void ThePrintFontWindowOpensWithAnInstalledFamilyThatOkPrintsWith()
+        {
+            using (MainForm form = Ui.StartMainForm())
+            {
+                DataGridView grid;
+                CMoneyBox page = OpenWith(form, out grid, new[] { Day(2024, 1, 10), "fizetés", "1000", "", "1", "" });
+                string chosen = null;
+                FileInfo pdf = Ui.PrintedPdf(() => Ui.Run(() => Ui.Click(page, "printBtn"), Ui.Print, f =>
+                {
+                    ComboBox families = Ui.Get<ComboBox>(f, "fontCombo");
+                    chosen = (string)families.SelectedItem;
+                    Assert.Equal(families.Items.Count, families.Items.Cast<string>().Distinct().Count());
+                    Ui.Get<Button>(f, "okBtn").PerformClick();
+                }));
+                Assert.Contains(chosen, FontFamily.Families.Select(f => f.Name));
+                Assert.Equal(chosen, Ui.Get<Font>(page, "font").Name);
+                Assert.True(pdf.Length > 0);
             }
         }
 

@@ -86,7 +86,7 @@ namespace MultiNotepad.Tests
                 Assert.Equal(string.Join(Environment.NewLine, "Alkalmaszási hely\tAzonosító\tLogin név\tJelszó\tMegjegyzés",
                     "bank\t1\tjani\ttitok\tx", "posta\t2\tferi\tabc\t", "mail\t3\tbea\tpw\t", ""), Clipboard.GetText());
 
-                Ui.DeleteRows(grid, () => Ui.Click(page, "deleteRowBtn"), () => Ui.Invoke(page, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Delete)));
+                Ui.DeleteRows(grid, () => Ui.Click(page, "deleteRowBtn"), () => Ui.Invoke(grid, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Delete)));
 
                 Ui.Clears(page, page.PasswordTable);
             }

@@ -106,9 +106,9 @@ namespace MultiNotepad.Tests
                 page.Text2 = "második";
 
                 Assert.Equal(new[] { "Művelet sikeresen végrehajtva" }, Ui.Run(() => Ui.Click(page, "saveFileBtn"), ColumnChoice(2), Ui.FileName(one), Ui.Ok));
-                Assert.Equal("második" + Environment.NewLine, File.ReadAllText(one));
+                Assert.Equal("második" + Environment.NewLine, File.ReadAllText(one, Encoding.GetEncoding(1250)));
                 Ui.Run(() => Ui.Click(page, "saveFileBtn"), ColumnChoice(5), Ui.FileName(all), Ui.Ok);
-                Assert.Equal("első" + Environment.NewLine + Environment.NewLine + "második" + Environment.NewLine, File.ReadAllText(all));
+                Assert.Equal("első" + Environment.NewLine + Environment.NewLine + "második" + Environment.NewLine, File.ReadAllText(all, Encoding.GetEncoding(1250)));
             }
         }
 
@@ -118,10 +118,10 @@ namespace MultiNotepad.Tests
             using (MainForm form = Ui.StartMainForm())
             {
                 CTextBox page = Open(form);
-                page.Text = "jegyzet szovege";
+                page.Text = "Első sor, jegyzet szövege";
 
                 Assert.Equal(new[] { "Művelet sikeresen végrehajtva" }, Ui.Run(() => Ui.Click(page, "saveArchiveBtn"), ColumnChoice(1), ArchiveName("jegyzet"), Ui.Ok));
-                Assert.Equal("jegyzet szovege" + Environment.NewLine, File.ReadAllText(Path.Combine(Ui.ArchiveFolder, "jegyzet.txt")));
+                Assert.Equal("Első sor, jegyzet szövege" + Environment.NewLine, File.ReadAllText(Path.Combine(Ui.ArchiveFolder, "jegyzet.txt"), Encoding.GetEncoding(1250)));
                 // A name already in the archive is refused.
                 List<string> messages = Ui.Run(() => Ui.Click(page, "saveArchiveBtn"), ColumnChoice(1), f => { ArchiveName("jegyzet.txt")(f); Assert.True(f.Visible); Ui.Cancel(f); }, Ui.Ok);
                 Assert.Equal(new[] { "Már van jegyzet.txt nevű archivált fájl!" }, messages);
@@ -134,7 +134,7 @@ namespace MultiNotepad.Tests
                     files.SelectedIndex = 0;
                     Ui.Get<Button>(f, "okBtn").PerformClick();
                 });
-                Assert.Equal("jegyzet szovege" + Environment.NewLine, page.Text);
+                Assert.Equal("Első sor, jegyzet szövege" + Environment.NewLine, page.Text);
             }
         }
 
