@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace MultiNotepad
@@ -34,9 +35,17 @@ namespace MultiNotepad
         /// </summary>
         public static bool Show(bool pIsInfo, string pText)
         {
+            // Windows gives the focus back to the control that had it before ShowDialog returns;
+            // Mono does so later or never, so it is given back here. Without a window manager
+            // Mono has no active window: then the program's main window is taken.
+            Control focused = Form.ActiveForm ?? Application.OpenForms.OfType<MainForm>().FirstOrDefault();
+            while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null)
+                focused = ((ContainerControl)focused).ActiveControl;
             using (CMessageBox messageBox = new CMessageBox(pIsInfo, pText))
             {
-                return messageBox.ShowDialog() == DialogResult.Yes;
+                bool isYes = messageBox.ShowDialog() == DialogResult.Yes;
+                if (focused != null) focused.Focus();
+                return isYes;
             }
         }
 

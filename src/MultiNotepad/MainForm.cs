@@ -24,6 +24,7 @@ namespace MultiNotepad
         public MainForm(string pLicenceOwner)
         {
             InitializeComponent();
+            UseMenuStrips(this);
             this.Text = "MultiNotepad - " + pLicenceOwner;
             // A missing file or table leaves the page as it is.
             if (File.Exists(dataFile))
@@ -125,6 +126,20 @@ namespace MultiNotepad
 
             // The schema goes with the data, so that the column types come back.
             multiNoteDataSet.WriteXml(dataFile, XmlWriteMode.WriteSchema);
+        }
+
+        /// <summary>
+        /// Mono's text boxes carry a built-in ContextMenu that wins over the ContextMenuStrip the
+        /// pages give them; without it the pages' own menus open (on Windows it is null already).
+        /// </summary>
+        private void UseMenuStrips(Control pControl)
+        {
+            foreach (Control control in pControl.Controls)
+            {
+                if (control is TextBoxBase && control.ContextMenuStrip != null)
+                    control.ContextMenu = null;
+                UseMenuStrips(control);
+            }
         }
 
         private string GetSetting(string pName, string pDefault)

@@ -224,15 +224,15 @@ namespace MultiNotepad.Tests
 
                 Ui.Click(page, "selectAllTextBtn");
                 Assert.Equal("második", box.SelectedText);
-                Ui.Run(() => Ui.Click(page, "changeFontBtn"), Ui.Font(font));
-                Assert.Equal(font.Size, box.Font.Size);
-                Assert.NotEqual(font.Size, Column(page, 1).Font.Size);
-
                 Ui.Run(() => Ui.Click(page, "deleteTextBtn"), Ui.No);
                 Assert.Equal("második", page.Text2);
                 Ui.Run(() => Ui.Click(page, "deleteTextBtn"), Ui.Yes);
                 Assert.Equal("", page.Text2);
                 Assert.Equal("első", page.Text);
+
+                Ui.Run(() => Ui.Click(page, "changeFontBtn"), Ui.Font(font));
+                Assert.Equal(font.Size, box.Font.Size);
+                Assert.NotEqual(font.Size, Column(page, 1).Font.Size);
             }
         }
 

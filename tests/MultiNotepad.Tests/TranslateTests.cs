@@ -9,6 +9,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using CtextBox;
 using Xunit;
 
 namespace MultiNotepad.Tests
@@ -217,6 +218,38 @@ namespace MultiNotepad.Tests
 
                 Ui.Run(() => Ui.Click(page, "changeFontBtn"), Ui.Font(font));
                 Assert.Equal(new[] { font.Size, font.Size }, new[] { from.Font.Size, to.Font.Size });
+            }
+        }
+
+        [Fact]
+        public void ARightClickOpensThePagesOwnMenusInTheirTextBoxes()
+        {
+            using (MainForm form = Ui.StartMainForm())
+            {
+                CMemoBox memo = Ui.Page<CMemoBox>(form);
+                memo.MemoText = "emlékeztető";
+                TextBox memoBox = Ui.Get<TextBox>(memo, "memoTextBox");
+                Ui.RightClick(memoBox);
+                Ui.Click(memo, "selectAllBtn");
+                Assert.Equal("emlékeztető", memoBox.SelectedText);
+
+                CTextBox text = Ui.Page<CTextBox>(form);
+                text.Text2 = "második";
+                TextBox column = Ui.Get<TextBox>(text, "textBox2");
+                column.Focus();
+                Ui.RightClick(column);
+                Ui.Click(text, "selectAllTextCBtn");
+                Assert.Equal("második", column.SelectedText);
+
+                TextBox from, to;
+                CTranslateBox page = Open(form, out from, out to);
+                Ui.Click(page, "huFromPanelBtn");
+                Ui.Click(page, "enToPanelBtn");
+                page.FromText = "Szia.";
+                ContextMenuStrip menu = Ui.RightClick(from);
+                Ui.Click(page, "tranlationCBtn");
+                Assert.Equal("[en] Szia.", page.ToText);
+                Assert.False(menu.Visible);
             }
         }
 

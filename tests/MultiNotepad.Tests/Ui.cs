@@ -219,6 +219,22 @@ namespace MultiNotepad.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// A right-click into a control, as the mouse sends it (button down, then up); the
+        /// control's own menu is then open.
+        /// </summary>
+        public static ContextMenuStrip RightClick(Control pControl)
+        {
+            // Mono's text boxes have a built-in menu that would open in place of the strip (and
+            // hold the test in its loop).
+            Assert.Null(typeof(Control).GetField("context_menu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pControl));
+            foreach (int message in new[] { 0x0204, 0x0205 })
+                Invoke(pControl, "WndProc", Message.Create(pControl.Handle, message, (IntPtr)2, (IntPtr)(5 | 5 << 16)));
+            Application.DoEvents();
+            Assert.True(pControl.ContextMenuStrip.Visible);
+            return pControl.ContextMenuStrip;
+        }
+
         /// <summary>Raises a protected On... method, as the control does on a user's input.</summary>
         public static void Invoke(object pTarget, string pMethod, params object[] pArgs)
         {
@@ -239,7 +255,8 @@ namespace MultiNotepad.Tests
             List<string> errors = new List<string>();
             HashSet<Form> seen = new HashSet<Form>();
             // Windows gives the focus back to the control that had it when a modal window
-            // closes, before ShowDialog returns; Mono does not, so that is done here.
+            // closes, before ShowDialog returns; Mono does not, so that is done here for the
+            // standard dialogs (the program's message window gives it back itself).
             Control focused = Application.OpenForms.Cast<Form>().SelectMany(All).FirstOrDefault(c => c.Focused);
             Timer timer = new Timer { Interval = 50 };
             // An answer runs from the window's message queue, not inside the tick, so that a
@@ -250,7 +267,7 @@ namespace MultiNotepad.Tests
                 if (form == null) return;
                 seen.Add(form);
                 if (form is CMessageBox) messages.Add(Text(form));
-                if (focused != null)
+                if (focused != null && !(form is CMessageBox))
                     form.VisibleChanged += (s2, e2) => { if (!form.Visible) hasFocus.SetValue(focused, true); };
                 Action<Form> answer = answers.Count > 0 ? answers.Dequeue() : null;
                 form.BeginInvoke((Action)(() =>
