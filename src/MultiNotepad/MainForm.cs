@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace MultiNotepad
@@ -44,15 +45,15 @@ namespace MultiNotepad
 
             // The cash-flow types come from the data file; without it the type list stays empty.
             cMoneyBox.CashflowType = multiNoteDataSet.CashflowType;
-            if (multiNoteDataSet.Tables.Contains("MoneyTable")) cMoneyBox.MoneyTable = multiNoteDataSet.Tables["MoneyTable"];
+            if (multiNoteDataSet.Tables.Contains("MoneyTable")) Restore(cMoneyBox, "moneyGrid", () => cMoneyBox.MoneyTable = multiNoteDataSet.Tables["MoneyTable"]);
             // The styles come before the rows, which take them when they are bound.
             if (multiNoteDataSet.Tables.Contains("PasswordCell")) cPassword.PasswordCell = multiNoteDataSet.Tables["PasswordCell"];
-            if (multiNoteDataSet.Tables.Contains("PasswordTable")) cPassword.PasswordTable = multiNoteDataSet.Tables["PasswordTable"];
+            if (multiNoteDataSet.Tables.Contains("PasswordTable")) Restore(cPassword, "passwordGrid", () => cPassword.PasswordTable = multiNoteDataSet.Tables["PasswordTable"]);
             if (multiNoteDataSet.Tables.Contains("EmailCell")) cEmailPhone.EmailCell = multiNoteDataSet.Tables["EmailCell"];
-            if (multiNoteDataSet.Tables.Contains("EmailPhone")) cEmailPhone.EmailPhone = multiNoteDataSet.Tables["EmailPhone"];
+            if (multiNoteDataSet.Tables.Contains("EmailPhone")) Restore(cEmailPhone, "emailPhoneGrid", () => cEmailPhone.EmailPhone = multiNoteDataSet.Tables["EmailPhone"]);
             // Before the page's Load, which adds the archive folder's files that have no row.
             if (multiNoteDataSet.Tables.Contains("FileBackupCell")) cFileBackup.FileBackupCell = multiNoteDataSet.Tables["FileBackupCell"];
-            if (multiNoteDataSet.Tables.Contains("FileBackupTable")) cFileBackup.FileBackupTable = multiNoteDataSet.Tables["FileBackupTable"];
+            if (multiNoteDataSet.Tables.Contains("FileBackupTable")) Restore(cFileBackup, "fileGrid", () => cFileBackup.FileBackupTable = multiNoteDataSet.Tables["FileBackupTable"]);
 
             cTranslateBox.FromText = GetSetting("FromText", cTranslateBox.FromText);
             cTranslateBox.ToText = GetSetting("ToText", cTranslateBox.ToText);
@@ -80,12 +81,21 @@ namespace MultiNotepad
             SetSetting("Text3", cTextBox.Text3);
             SetSetting("Text4", cTextBox.Text4);
 
-            SetSetting("MemoText", cMemoBox.MemoText);
+            // A deleted memo strip is no longer in the window: it is saved empty and unpinned.
+            bool isMemoDeleted = cMemoBox.Parent == null;
+            SetSetting("MemoText", isMemoDeleted ? string.Empty : cMemoBox.MemoText);
             SetSetting("TextBackColor", cMemoBox.TextBackColor.ToArgb().ToString());
             SetSetting("TextBoxHeight", cMemoBox.TextBoxHeight);
-            SetSetting("PinType", cMemoBox.PinType.ToString());
-            SetSetting("PinSizeX", cMemoBox.PinSizeX.ToString());
-            SetSetting("PinSizeY", cMemoBox.PinSizeY.ToString());
+            if (isMemoDeleted)
+                SetSetting("PinType", "-1");
+            // The pinned window is rebuilt when the memo is first shown; a memo never shown keeps
+            // the pin that was read at start.
+            else if (cMemoBox.Created)
+            {
+                SetSetting("PinType", cMemoBox.PinType.ToString());
+                SetSetting("PinSizeX", cMemoBox.PinSizeX.ToString());
+                SetSetting("PinSizeY", cMemoBox.PinSizeY.ToString());
+            }
 
             multiNoteDataSet.CashflowType.Clear();
             multiNoteDataSet.CashflowType.Merge(cMoneyBox.CashflowType);
@@ -96,6 +106,13 @@ namespace MultiNotepad
                     multiNoteDataSet.Tables.Remove(table.TableName);
                 DataTable copy = table.Copy();
                 copy.Namespace = multiNoteDataSet.Namespace;
+                // A row with no user data (every column empty, at its default or numbered by the
+                // table), as a click into a grid's new-row line leaves under Mono, is not saved.
+                foreach (DataRow row in copy.Rows.Cast<DataRow>().ToList())
+                {
+                    if (copy.Columns.Cast<DataColumn>().All(c => c.AutoIncrement || row[c].ToString().Length == 0 || row[c].Equals(c.DefaultValue)))
+                        copy.Rows.Remove(row);
+                }
                 multiNoteDataSet.Tables.Add(copy);
             }
 
@@ -126,6 +143,18 @@ namespace MultiNotepad
 
             // The schema goes with the data, so that the column types come back.
             multiNoteDataSet.WriteXml(dataFile, XmlWriteMode.WriteSchema);
+        }
+
+        /// <summary>
+        /// Hands a saved table to a page with its grid's new-row line switched off: Mono adds an
+        /// empty pending row when rows arrive in an empty bound grid that shows the line.
+        /// </summary>
+        private void Restore(Control pPage, string pGridName, Action pHandOn)
+        {
+            DataGridView grid = (DataGridView)pPage.Controls.Find(pGridName, true)[0];
+            grid.AllowUserToAddRows = false;
+            pHandOn();
+            grid.AllowUserToAddRows = true;
         }
 
         /// <summary>

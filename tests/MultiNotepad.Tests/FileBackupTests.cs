@@ -103,6 +103,27 @@ namespace MultiNotepad.Tests
         }
 
         [Fact]
+        public void AfterARestartANewFileGetsItsRowAndRefreshingWorks()
+        {
+            using (MainForm form = Ui.StartMainForm())
+            {
+                DataGridView grid;
+                CFileBackup page = Open(form, out grid);
+                Ui.Filling(grid, () => Ui.Run(() => Ui.Click(page, "addRowBtn"), Ui.FileName(NewFile("a.txt"))));
+                form.Close();
+            }
+            File.WriteAllText(Path.Combine(Ui.ArchiveFolder, "b.txt"), "x");
+            using (MainForm form = Ui.StartMainForm())
+            {
+                DataGridView grid;
+                CFileBackup page = Open(form, out grid);
+                Assert.Equal(new[] { "a|a.txt|txt", "b|b.txt|txt" }, Rows(page.FileBackupTable));
+                Assert.Equal(new[] { "Művelet sikeresen végrehajtav" }, Ui.Run(() => Ui.Click(page, "refreshBtn"), Ui.Ok));
+                Assert.Equal(2, page.FileBackupTable.Rows.Count);
+            }
+        }
+
+        [Fact]
         public void DeletingARowDeletesItsFileAndDeletingAllEmptiesTheArchive()
         {
             using (MainForm form = Ui.StartMainForm())

@@ -158,5 +158,51 @@ namespace MultiNotepad.Tests
                 Assert.Empty(container.Controls);
             }
         }
+
+        [Fact]
+        public void ADeletedMemoIsNotBackAtTheNextStart()
+        {
+            using (MainForm form = Ui.StartMainForm())
+            {
+                TextBox text;
+                CMemoBox page = Open(form, out text);
+                page.MemoText = "bevásárlás";
+                Ui.Run(() => Ui.Click(page, "pinPanelBtn"), Ui.Yes);
+                Ui.Run(() => Ui.Click(page, "cancelPanelBtn"), Ui.Yes);
+                form.Close();
+            }
+            PinnedWindow().Close();
+            using (MainForm form = Ui.StartMainForm())
+            {
+                TextBox text;
+                Assert.Equal("", Open(form, out text).MemoText);
+                Assert.Null(PinnedWindow());
+            }
+        }
+
+        [Fact]
+        public void APinOutlivesAStartThatNeverShowsTheMemo()
+        {
+            using (MainForm form = Ui.StartMainForm())
+            {
+                TextBox text;
+                CMemoBox page = Open(form, out text);
+                Ui.Run(() => Ui.Click(page, "pinPanelBtn"), Ui.Yes);
+                PinnedWindow().Size = new Size(300, 180);
+                form.Close();
+            }
+            PinnedWindow().Close();
+            using (MainForm form = Ui.StartMainForm())
+                form.Close();
+            Assert.Null(PinnedWindow());
+            using (MainForm form = Ui.StartMainForm())
+            {
+                TextBox text;
+                Open(form, out text);
+                ToolTipForm window = PinnedWindow();
+                Assert.Equal(new object[] { true, 300, 180 }, new object[] { window.TopMost, window.Width, window.Height });
+                window.Close();
+            }
+        }
     }
 }

@@ -263,6 +263,26 @@ namespace MultiNotepad.Tests
         }
 
         [Fact]
+        public void SavedRowsComeBackAtTheNextStartWithTheirTotals()
+        {
+            string today = DateTime.Today.ToShortDateString();
+            using (MainForm form = Ui.StartMainForm())
+            {
+                DataGridView grid;
+                CMoneyBox page = Open(form, out grid);
+                Ui.Filling(grid, () => page.MoneyTable = Table(new[] { today, "fizetés", "1000", "", "1", "" }, new[] { today, "bolt", "", "300", "2", "" }));
+                form.Close();
+            }
+            using (MainForm form = Ui.StartMainForm())
+            {
+                DataGridView grid;
+                CMoneyBox page = Open(form, out grid);
+                Assert.Equal(new[] { "1000", "300", "700" }, Totals(page));
+                Assert.Equal(2, grid.Rows.Count - 1);
+            }
+        }
+
+        [Fact]
         public void ThePrintFontWindowOpensWithAnInstalledFamilyThatOkPrintsWith()
         {
             using (MainForm form = Ui.StartMainForm())

@@ -100,10 +100,6 @@ namespace MultiNotepad.Tests
             }
             Application.OpenForms.OfType<ToolTipForm>().Single().Close();
 
-            // Rows restored into an empty bound grid get Mono's empty pending row (see Ui.Filling),
-            // whose missing date the cash-flow totals report once the page loads.
-            Ui.Tolerated = "Hibás adatok miatt az összesítés nem végezhető el";
-
             using (MainForm form = Ui.StartMainForm())
             {
                 CTextBox text = Ui.Page<CTextBox>(form);
@@ -143,6 +139,26 @@ namespace MultiNotepad.Tests
                 Assert.Equal(new Size(40, 30), image.Size);
                 Assert.Equal(Color.Blue.ToArgb(), image.GetPixel(20, 15).ToArgb());
             }
+        }
+
+        [Fact]
+        public void ARowWithNoUserDataIsNotSaved()
+        {
+            using (MainForm form = Ui.StartMainForm())
+            {
+                CMoneyBox money = Ui.Page<CMoneyBox>(form);
+                DataGridView grid = Ui.Get<DataGridView>(money, "moneyGrid");
+                Ui.Filling(grid, () => money.MoneyTable = Table(money.MoneyTable,
+                    new object[] { "Date", "2024.01.10.", "Name", "fizetés", "Income", "1000", "InOutType", 1 }));
+                // A click into the new-row line and away: Mono keeps empty rows dated today.
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[1];
+                grid.CurrentCell = grid.Rows[0].Cells[1];
+                Application.DoEvents();
+                Assert.True(money.MoneyTable.Rows.Count > 1);
+                form.Close();
+            }
+            using (MainForm form = Ui.StartMainForm())
+                Assert.Equal(new[] { "2024.01.10.|fizetés" }, Rows(Ui.Page<CMoneyBox>(form).MoneyTable, "Date", "Name"));
         }
     }
 }

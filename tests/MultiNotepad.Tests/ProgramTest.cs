@@ -23,7 +23,6 @@ namespace MultiNotepad.Tests
             culture.DateTimeFormat.ShortDatePattern = "yyyy.MM.dd.";
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = culture;
             Ui.Unanswered.Clear();
-            Ui.Tolerated = null;
             DeleteProgramFiles();
         }
 

@@ -75,8 +75,7 @@ namespace MultiNotepad.Tests
             {
                 TextBox from, to;
                 CTranslateBox page = Open(form, out from, out to);
-                Ui.Click(page, "huFromPanelBtn");
-                Ui.Click(page, "enToPanelBtn");
+                // The shipped data file presets magyar to angol.
                 page.FromText = "Szia. Hogy vagy?";
 
                 Ui.Click(page, "tranlationBtn");
@@ -96,10 +95,10 @@ namespace MultiNotepad.Tests
             {
                 TextBox from, to;
                 CTranslateBox page = Open(form, out from, out to);
-                Ui.Click(page, "huFromPanelBtn");
                 page.FromText = "Szia.";
 
                 // No target language: the error comes back as the translation.
+                page.ToLanguageIx = -1;
                 Ui.Click(page, "tranlationBtn");
                 Assert.StartsWith("Hibás fordítás: ", page.ToText);
 
@@ -243,8 +242,6 @@ namespace MultiNotepad.Tests
 
                 TextBox from, to;
                 CTranslateBox page = Open(form, out from, out to);
-                Ui.Click(page, "huFromPanelBtn");
-                Ui.Click(page, "enToPanelBtn");
                 page.FromText = "Szia.";
                 ContextMenuStrip menu = Ui.RightClick(from);
                 Ui.Click(page, "tranlationCBtn");

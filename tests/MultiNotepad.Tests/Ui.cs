@@ -26,9 +26,6 @@ namespace MultiNotepad.Tests
         public static readonly string DataFile = Path.Combine(ProgramFolder, "MultiNote.xml");
         public static readonly string ArchiveFolder = Path.Combine(ProgramFolder, "FileBackUp");
 
-        /// <summary>The start of a message that the watchdog closes without counting it.</summary>
-        public static string Tolerated;
-
         /// <summary>Windows that opened outside Run: the watchdog closed them.</summary>
         public static readonly List<string> Unanswered = new List<string>();
         static Timer watchdog;
@@ -46,8 +43,7 @@ namespace MultiNotepad.Tests
                     if (isRunning) return;
                     foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                     {
-                        if (Tolerated == null || !Text(open).StartsWith(Tolerated))
-                            Unanswered.Add(open.GetType().Name + " " + Text(open));
+                        Unanswered.Add(open.GetType().Name + " " + Text(open));
                         open.DialogResult = DialogResult.Cancel;
                     }
                 };
