@@ -290,16 +290,15 @@ namespace MultiNotepad.Tests
                 DataGridView grid;
                 CMoneyBox page = OpenWith(form, out grid, new[] { Day(2024, 1, 10), "fizetés", "1000", "", "1", "" });
                 string chosen = null;
-                FileInfo pdf = Ui.PrintedPdf(() => Ui.Run(() => Ui.Click(page, "printBtn"), Ui.Print, f =>
+                Ui.Prints(page, f =>
                 {
                     ComboBox families = Ui.Get<ComboBox>(f, "fontCombo");
                     chosen = (string)families.SelectedItem;
                     Assert.Equal(families.Items.Count, families.Items.Cast<string>().Distinct().Count());
                     Ui.Get<Button>(f, "okBtn").PerformClick();
-                }));
+                });
                 Assert.Contains(chosen, FontFamily.Families.Select(f => f.Name));
                 Assert.Equal(chosen, Ui.Get<Font>(page, "font").Name);
-                Assert.True(pdf.Length > 0);
             }
         }
 

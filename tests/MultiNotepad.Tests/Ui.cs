@@ -163,10 +163,13 @@ namespace MultiNotepad.Tests
             Assert.Empty(pTable.Rows);
         }
 
-        /// <summary>The grid pages' print: the printer, then the font; a PDF comes out.</summary>
-        public static void Prints(Control pPage)
+        /// <summary>
+        /// The grid pages' print: the printer, then the font (pFont answers the font window, else
+        /// a test font is chosen); a PDF comes out.
+        /// </summary>
+        public static void Prints(Control pPage, Action<Form> pFont = null)
         {
-            FileInfo pdf = PrintedPdf(() => Run(() => Click(pPage, "printBtn"), Print, FontType(TestFont(12f).Name, 12)));
+            FileInfo pdf = PrintedPdf(() => Run(() => Click(pPage, "printBtn"), Print, pFont ?? FontType(TestFont(12f).Name, 12)));
             Assert.True(pdf.Length > 0);
         }
 
