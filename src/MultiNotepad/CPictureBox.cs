@@ -13,7 +13,7 @@ public class CPictureBox : UserControl
     public Image PicTurebocImage
     {
         get { return ImageToBitmap(); }
-        set { pictureBox.Image = value; }
+        set { pictureBox.Image = img = value; }
     }
 
     private int mPboxLocationX = 0;
@@ -227,7 +227,7 @@ public class CPictureBox : UserControl
                     DeleteRectangleSelection(-1);
                 }
             }
-            pictureBox.Image = image;
+            pictureBox.Image = img = image;
         }
     }
 
@@ -316,7 +316,7 @@ public class CPictureBox : UserControl
         using (Bitmap img = new Bitmap(pictureBox.Image))
         {
             Bitmap cropImg = img.Clone(new Rectangle { X = x, Y = y, Width = control.Width, Height = control.Height }, img.PixelFormat);
-            pictureBox.Image = cropImg;
+            pictureBox.Image = this.img = cropImg;
             // Removes the selection by index because the crop is complete.
             pictureBox.Controls.RemoveAt(GetCotRegtangleIndex());
         }
@@ -431,14 +431,12 @@ public class CPictureBox : UserControl
     private Point currentPoint = default(Point);
     private Image img = null;
     /// <summary>
-    /// Zooming redraws from the field img, the last loaded original, and not from pictureBox.Image.
+    /// Zooming redraws from the field img, the picture last put into the page, and not from pictureBox.Image.
     /// This keeps the image from degrading over repeated scrolls. The view is a fresh bitmap the
     /// size of the control.
     /// </summary>
     private void hScrollBar_Scroll(object sender, ScrollEventArgs e)
     {
-        // The field img is only set by file and clipboard loads. After an archive load or a crop
-        // it is stale or null, and then the slider does nothing or shows the older image.
         if (pictureBox.Image == null || img == null) return;
         int Scale = e.NewValue;
         // Slider values above 90 snap to 100. This lets the user reach full size even though the

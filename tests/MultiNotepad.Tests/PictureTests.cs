@@ -211,6 +211,42 @@ namespace MultiNotepad.Tests
         }
 
         [Fact]
+        public void TheSliderZoomsTheCropThePictureFromTheArchiveAndTheRestoredOne()
+        {
+            using (MainForm form = Ui.StartMainForm())
+            {
+                PictureBox picture;
+                CPictureBox page = Open(form, out picture);
+                HScrollBar scroll = Ui.Get<HScrollBar>(page, "hScrollBar");
+                Func<int> halfSizeCorner = () =>
+                {
+                    Ui.Invoke(scroll, "OnScroll", new ScrollEventArgs(ScrollEventType.ThumbTrack, 50));
+                    return ((Bitmap)picture.Image).GetPixel(2, 2).ToArgb();
+                };
+                Ui.Run(() => Ui.Click(page, "loadPictureBtn"), Ui.FileName(NewPicture("kep.png")));
+
+                // The part taken from (30,40) starts inside the blue block.
+                Ui.Click(page, "addSelectionBtn");
+                Frames(picture, 0).Single().Location = new Point(30, 40);
+                Ui.Click(page, "loadSelectedBtn");
+                Assert.Equal(Color.Blue.ToArgb(), halfSizeCorner());
+
+                Directory.CreateDirectory(Ui.ArchiveFolder);
+                using (Bitmap green = new Bitmap(40, 30))
+                {
+                    using (Graphics g = Graphics.FromImage(green)) g.Clear(Color.Lime);
+                    green.Save(Path.Combine(Ui.ArchiveFolder, "zold.png"), ImageFormat.Png);
+                }
+                Ui.Run(() => Ui.Click(page, "loadPictureArchiveBtn"), PickArchived("zold.png"), Ui.Yes);
+                Assert.Equal(Color.Lime.ToArgb(), halfSizeCorner());
+
+                // MainForm gives back the saved picture through PicTurebocImage.
+                page.PicTurebocImage = Image.FromFile(NewPicture("kep2.png"));
+                Assert.Equal(Color.White.ToArgb(), halfSizeCorner());
+            }
+        }
+
+        [Fact]
         public void WithoutAnImageOnTheClipboardNothingIsPasted()
         {
             using (MainForm form = Ui.StartMainForm())
