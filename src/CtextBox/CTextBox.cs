@@ -1302,6 +1302,7 @@ namespace CtextBox
             finally
             {
                 printDocument1.PrintPage -= printPage;
+                solidBrush.Dispose();
             }
         }
 

@@ -350,9 +350,9 @@ namespace MultiNotepad
                 // Uri.EscapeDataString keeps spaces, ampersands and accents in the text from
                 // breaking the query string.
                 string url = string.Format(SettingValue.TranslateUrl + "?client=gtx&sl={0}&tl={1}&dt=t&q={2}", fromLanguage, toLanguage, Uri.EscapeDataString(pText));
-                HttpClient httpClient = new HttpClient();
-
-                string result = httpClient.GetStringAsync(url).Result;
+                string result;
+                using (HttpClient httpClient = new HttpClient())
+                    result = httpClient.GetStringAsync(url).Result;
 
                 // The response is a nested JSON array. Element 0 is the list of translated
                 // segments, and the first item of each segment is its translated text.
@@ -407,7 +407,7 @@ namespace MultiNotepad
                  sourceText = "cél  szöveget";
             if (CMessageBox.Show(false, "Biztosan törölni a " + sourceText))
             {
-                if (fromTextBox.Focused)
+                if (!toTextBox.Focused)
                     fromTextBox.Text = string.Empty;
                 else
                     toTextBox.Text = string.Empty;
@@ -467,7 +467,9 @@ namespace MultiNotepad
         private void changeLanguagePanelBtn_Click(object sender, EventArgs e)
         {
             // Setting fromLanguageCombo last raises its SelectedIndexChanged handler after the
-            // target has already been swapped.
+            // target has already been swapped. With no target there is nothing to swap, and the
+            // source would be left without a language.
+            if (toLanguageCombo.SelectedIndex < 0) return;
             int tmpInt = toLanguageCombo.SelectedIndex;
             toLanguageCombo.SelectedIndex = fromLanguageCombo.SelectedIndex;
             fromLanguageCombo.SelectedIndex = tmpInt;

@@ -189,6 +189,12 @@ namespace MultiNotepad.Tests
 
                 Ui.Click(page, "changeLanguagePanelBtn");
                 Assert.Equal(new[] { Language("magyar"), Language("angol") }, new[] { page.FromLanguageIx, page.ToLanguageIx });
+
+                // Encryption clears the target; with a source and no target the swap leaves both.
+                page.FromLanguageIx = Ui.Get<ComboBox>(page, "fromLanguageCombo").Items.IndexOf("titkosítás");
+                Ui.Click(page, "deFromPanelBtn");
+                Ui.Click(page, "changeLanguagePanelBtn");
+                Assert.Equal(new[] { Language("német"), -1 }, new[] { page.FromLanguageIx, page.ToLanguageIx });
             }
         }
 
