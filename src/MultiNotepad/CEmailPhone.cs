@@ -168,12 +168,15 @@ namespace MultiNotepad
 
                             if (dr[0]["IsWeblinkCell"] is bool && (bool)dr[0]["IsWeblinkCell"])
                             {
-                                // Replacing the cell object discards its style, so the link colour
-                                // is set on the new cell. This runs on every DataBindingComplete,
-                                // which restores link cells after the data is rebound.
+                                // Replacing the cell object discards its style, so the restored
+                                // style and the link colour are set on the new cell. This runs on
+                                // every DataBindingComplete, which restores link cells after the
+                                // data is rebound.
+                                DataGridViewCellStyle cellStyle = emailPhoneGrid.Rows[row].Cells[col].Style;
                                 emailPhoneGrid.Rows[row].Cells[col] = new DataGridViewLinkCell();
                                 DataGridViewLinkCell cell = emailPhoneGrid.Rows[row].Cells[col] as DataGridViewLinkCell;
                                 cell.LinkColor = Color.Blue;
+                                cell.Style = cellStyle;
                             }
                         }
                     }
@@ -284,6 +287,7 @@ namespace MultiNotepad
             if (CMessageBox.Show(false, "Biztosan törölni az adatokat?"))
             {
                 cEmailPhoneDataSet.EmailPhone.Clear();
+                cEmailPhoneDataSet.EmailCell.Clear();
                 bool bElsoSorFej = elsoSorFejlecCheckBox.Checked;
             }
         }
@@ -466,9 +470,7 @@ namespace MultiNotepad
         /// <summary> Teljes sor háttérszínének beállítása </summary>
         private void setRowBackcolorBtn_Click(object sender, EventArgs e)
         {
-            // This handler does not check for the new row, so colours can be saved for the
-            // placeholder row's index.
-            if (emailPhoneGrid.CurrentRow == null) return;
+            if (emailPhoneGrid.CurrentRow == null || emailPhoneGrid.CurrentRow.IsNewRow) return;
             if (colorDialog.ShowDialog() == DialogResult.OK)
             {
                 for (int ixc = 0; ixc < emailPhoneGrid.Columns.Count; ixc++)
@@ -552,7 +554,7 @@ namespace MultiNotepad
         {
             try
             {
-                emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor = emailPhoneGrid.BackColor;
+                emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor = emailPhoneGrid.DefaultCellStyle.BackColor;
                 emailPhoneGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor = emailPhoneGrid.ForeColor;
                 // The font is rebuilt from its string form, so the cell gets its own Font instance
                 // instead of sharing TextFont.
@@ -724,9 +726,12 @@ namespace MultiNotepad
             {
                 if (!(emailPhoneGrid.Rows[iRow].Cells[iCol] is DataGridViewLinkCell))
                 {
+                    // The new cell takes over the replaced cell's style, which is saved below.
+                    DataGridViewCellStyle cellStyle = emailPhoneGrid.Rows[iRow].Cells[iCol].Style;
                     emailPhoneGrid.Rows[iRow].Cells[iCol] = new DataGridViewLinkCell();
                     DataGridViewLinkCell cell = emailPhoneGrid.Rows[iRow].Cells[iCol] as DataGridViewLinkCell;
                     cell.LinkColor = Color.Blue;
+                    cell.Style = cellStyle;
 
                     Color cCellFore = emailPhoneGrid.ForeColor;
                     if (!emailPhoneGrid.Rows[iRow].Cells[iCol].Style.ForeColor.IsEmpty) cCellFore = emailPhoneGrid.Rows[iRow].Cells[iCol].Style.ForeColor;
@@ -755,7 +760,10 @@ namespace MultiNotepad
             {
                 if (emailPhoneGrid.Rows[iRow].Cells[iCol] is DataGridViewLinkCell)
                 {
+                    // The new cell takes over the link cell's style, which is saved below.
+                    DataGridViewCellStyle cellStyle = emailPhoneGrid.Rows[iRow].Cells[iCol].Style;
                     emailPhoneGrid.Rows[iRow].Cells[iCol] = new DataGridViewTextBoxCell();
+                    emailPhoneGrid.Rows[iRow].Cells[iCol].Style = cellStyle;
 
                     Color cCellFore = emailPhoneGrid.ForeColor;
                     if (!emailPhoneGrid.Rows[iRow].Cells[iCol].Style.ForeColor.IsEmpty) cCellFore = emailPhoneGrid.Rows[iRow].Cells[iCol].Style.ForeColor;
@@ -895,6 +903,7 @@ namespace MultiNotepad
                     // another font is chosen.
                     if (gfType.FontType.Length > 0) font = new Font(gfType.FontType, gfType.FintSize);
                 }
+                gfType.Dispose();
 
                 printDocument.Print();
             }
@@ -937,7 +946,7 @@ namespace MultiNotepad
                 currentRow++;
 
                 // A sor elérte az oldal határát, folytatás a következő oldalon
-                if (y + offset > e.MarginBounds.Bottom)
+                if (currentRow < emailPhoneGrid.Rows.Count && y + offset > e.MarginBounds.Bottom)
                 {
                     e.HasMorePages = true;
                     return;
@@ -982,7 +991,7 @@ namespace MultiNotepad
 
                 // This check comes after y has advanced, so a page can hold rows down to the
                 // bottom margin before the page breaks.
-                if (y > e.MarginBounds.Bottom)
+                if (currentRow < cEmailPhoneDataSet.EmailPhone.Rows.Count && y > e.MarginBounds.Bottom)
                 {
                     e.HasMorePages = true;
                     return;

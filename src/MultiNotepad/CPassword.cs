@@ -255,6 +255,7 @@ namespace MultiNotepad
 			if (CMessageBox.Show(false, "Biztosan törölni az adatokat?"))
             {
                 cPasswordDataSet.PasswordTable.Clear();
+                cPasswordDataSet.PasswordCell.Clear();
             }
 		}
 		#endregion
@@ -541,9 +542,7 @@ namespace MultiNotepad
 		{
 			try
             {
-                // The back color here comes from the grid's own BackColor, while other paths use
-                // BackgroundColor.
-                passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor = passwordGrid.BackColor;
+                passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.BackColor = passwordGrid.DefaultCellStyle.BackColor;
                 passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.ForeColor = passwordGrid.ForeColor;
                 passwordGrid.Rows[pRowIx].Cells[pCellIx].Style.Font = passwordGrid.Font;
                 DataRow[] dtRows = cPasswordDataSet.PasswordCell.Select(string.Format("RowNr = {0} AND ColumnNr = {1}", pRowIx.ToString(), pCellIx.ToString()));

@@ -167,7 +167,9 @@ namespace MultiNotepad.Tests
                 Assert.Equal(new[] { "A hivatkozás nem érvényes honlap cím" }, Ui.Run(() => Ui.Click(page, "setWeblinkBtn"), Ui.Ok));
                 Assert.Empty(page.EmailCell.Rows);
 
+                // A cell with a colour of its own.
                 grid.CurrentCell = grid.Rows[0].Cells[2];
+                Ui.Run(() => Ui.Click(page, "cellColorBtn"), Ui.Color(Color.Red));
                 Ui.Click(page, "setWeblinkBtn");
                 Assert.IsType<DataGridViewLinkCell>(grid.Rows[0].Cells[2]);
                 Assert.Equal(true, page.EmailCell.Rows[0]["IsWeblinkCell"]);
@@ -179,10 +181,11 @@ namespace MultiNotepad.Tests
                 Ui.Rebound(grid);
                 Assert.IsType<DataGridViewLinkCell>(grid.Rows[0].Cells[2]);
 
+                // Taking the link away keeps the cell's colour.
                 grid.CurrentCell = grid.Rows[0].Cells[2];
                 Ui.Click(page, "deleteWeblinkBtn");
                 Assert.IsType<DataGridViewTextBoxCell>(grid.Rows[0].Cells[2]);
-                Assert.Equal(false, page.EmailCell.Rows[0]["IsWeblinkCell"]);
+                Assert.Equal(new object[] { false, Color.Red.ToArgb().ToString() }, new[] { page.EmailCell.Rows[0]["IsWeblinkCell"], page.EmailCell.Rows[0]["ForeColor"] });
                 Ui.Rebound(grid);
                 Assert.IsType<DataGridViewTextBoxCell>(grid.Rows[0].Cells[2]);
             }
