@@ -482,6 +482,7 @@ namespace MultiNotepad
                 // chosen. Otherwise the previous font, or Arial 10, is used.
                 if (frType.IsOk && frType.FontType.Length > 0)
                     font = new Font(frType.FontType, frType.FintSize);
+                frType.Dispose();
 
                 printDocument.Print();
             }
@@ -529,7 +530,7 @@ namespace MultiNotepad
                 currentRow++;
 
                 // Ha nem fér el a sor, akkor új oldalt nyitunk
-                if (y + lineHeight > e.MarginBounds.Bottom)
+                if (currentRow < fileGrid.Rows.Count && y + lineHeight > e.MarginBounds.Bottom)
                 {
                     e.HasMorePages = true;
                     return;

@@ -178,9 +178,8 @@ namespace MultiNotepad
                     // turned into "\n" before the fields are cut on the delimiter.
                     string[] tmp = line.Replace("\r\t","\n").Split(delimiter.ToCharArray());
                     // Fewer than two fields means a blank or foreign line, which is skipped. Lines
-                    // with 2 to 4 fields still index tmp[2], tmp[3] and tmp[4]; the throw this
-                    // causes either skips the line in the check below or reaches the outer catch,
-                    // which ends the import.
+                    // with 2 or 3 fields still index tmp[2] and tmp[3]; the throw this causes skips
+                    // the line in the check below. A line of four fields has no type.
                     if (tmp.Length < 2) continue;
                     try
                     {
@@ -200,7 +199,7 @@ namespace MultiNotepad
                     newRow.Name = tmp[1];
                     newRow.Income = tmp[2];
                     newRow.Outcome = tmp[3];
-                    if (tmp[4].Length > 0) newRow.InOutType = Convert.ToInt32(tmp[4]);
+                    if (tmp.Length > 4 && tmp[4].Length > 0) newRow.InOutType = Convert.ToInt32(tmp[4]);
                     else newRow.InOutType = -1;
                     if (tmp.Length > 5) newRow.Note = tmp[5];
                     else newRow.Note = string.Empty;
@@ -550,6 +549,7 @@ namespace MultiNotepad
 
         private void calendarBtn_Click(object sender, EventArgs e)
         {
+            if (!IsDateCell()) return;
             string dateChanged = GetDate();
             if (dateChanged.Length > 0) moneyGrid.CurrentRow.Cells[0].Value = Convert.ToDateTime(dateChanged).ToShortDateString();
         }
@@ -597,6 +597,7 @@ namespace MultiNotepad
 
         private void quaerterLastDayBtn_Click(object sender, EventArgs e)
         {
+            if (!IsDateCell()) return;
             if (DateTime.Today.Month < 4)
             {
                 moneyGrid.CurrentRow.Cells[0].Value = new DateTime(DateTime.Today.Year, 3, 31).ToShortDateString();
@@ -639,6 +640,7 @@ namespace MultiNotepad
             {
                 DateTimeControl dateCtr = new DateTimeControl(DateTime.Today);
                 dateCtr.ShowDialog();
+                dateCtr.Dispose();
                 if (dateCtr.Time != null)
                 {
                     return dateCtr.Time.ToString();
@@ -674,7 +676,7 @@ namespace MultiNotepad
                     // language. Bounds are cut to their first 10 characters, so a time part from
                     // ToString is dropped. The upper bound is the day after the to date, so rows
                     // stamped at any time on the last day still pass.
-                    string dateParam = "Date >= '{0}' AND Date <= '{1}'";
+                    string dateParam = "Date >= '{0}' AND Date < '{1}'";
                     string fromFilterDate = fromDateEdit.Text.Substring(0, 10);
                     DateTime toFilterDate = Convert.ToDateTime(toDateEdit.Text);
                     toFilterDate = toFilterDate.AddDays(1);
@@ -827,6 +829,7 @@ namespace MultiNotepad
                 // otherwise the previous print font stays.
                 if (fontDlg.IsOk && fontDlg.FontType.Length > 0)
                     font = new Font(fontDlg.FontType, fontDlg.FintSize);
+                fontDlg.Dispose();
                 printDocument.Print(); // Print the content
             }
         }
@@ -875,7 +878,7 @@ namespace MultiNotepad
                 // A new page starts once another row would cross the bottom margin. currentRow
                 // keeps its value between PrintPage calls, so the next page goes on from there; it
                 // is set back to 0 only after the last row.
-                if ((yTop + rowH) > e.MarginBounds.Bottom)
+                if (currentRow < moneyGrid.Rows.Count && (yTop + rowH) > e.MarginBounds.Bottom)
                 {
                     e.HasMorePages = true;
                     return;

@@ -127,13 +127,15 @@ namespace MultiNotepad.Tests
                     new[] { Day(2024, 1, 10), "fizetés", "1000", "", "1", "" },
                     new[] { Day(2024, 2, 5), "bolt", "", "300", "2", "" },
                     new[] { Day(2024, 2, 20), "rezsi", "", "200", "3", "" },
-                    new[] { Day(2023, 12, 30), "régi", "50", "", "1", "" });
+                    new[] { Day(2023, 12, 30), "régi", "50", "", "1", "" },
+                    // A date typed in full is kept as typed, without the closing dot.
+                    new[] { "2024.02.11", "posta", "", "40", "2", "" });
                 Ui.Get<ComboBox>(page, "typeFilterCombo").SelectedIndex = -1;
 
                 // With the period's end still empty, the period has no end.
                 Ui.Run(() => Ui.Click(page, "fromDateBtn"), Ui.Calendar(new DateTime(2024, 1, 1)));
-                Assert.Equal(new[] { "1000", "500", "500" }, Totals(page));
-                Assert.Equal(4, grid.Rows.Count - 1);
+                Assert.Equal(new[] { "1000", "540", "460" }, Totals(page));
+                Assert.Equal(5, grid.Rows.Count - 1);
                 Ui.Run(() => Ui.Click(page, "toDateBtn"), Ui.Calendar(new DateTime(2024, 2, 10)));
                 Assert.Equal(new[] { "1000", "300", "700" }, Totals(page));
                 Assert.Equal(Color.Green, Ui.Get<Label>(page, "balanceAmountLabel").ForeColor);
@@ -167,6 +169,7 @@ namespace MultiNotepad.Tests
                 "nem dátum;hiba;1;;1;",
                 Day(2024, 1, 11) + ";hibás összeg;12a;;1;",
                 "egy mező",
+                Day(2024, 1, 20) + ";kávé;;50",
                 Day(2024, 2, 5) + ";bolt;;300;2"));
             string txt = NewFile("penz.txt", Day(2024, 3, 1) + "\tposta\t\t40\t\tbélyeg");
             string other = NewFile("penz.dat", Day(2024, 3, 1) + ";x;1;;1;");
@@ -177,11 +180,11 @@ namespace MultiNotepad.Tests
                 ShowWholeTable(page);
 
                 Ui.Filling(grid, () => Ui.Run(() => Ui.Click(page, "importBtn"), Ui.FileName(csv)));
-                Assert.Equal(new[] { Day(2024, 1, 10) + "|fizetés|1000||1|januári", Day(2024, 2, 5) + "|bolt||300|2|" }, Rows(page.MoneyTable));
+                Assert.Equal(new[] { Day(2024, 1, 10) + "|fizetés|1000||1|januári", Day(2024, 1, 20) + "|kávé||50|-1|", Day(2024, 2, 5) + "|bolt||300|2|" }, Rows(page.MoneyTable));
 
                 Ui.Run(() => Ui.Click(page, "importBtn"), Ui.Yes, Ui.FileName(txt));
-                Assert.Equal(Day(2024, 3, 1) + "|posta||40|-1|bélyeg", Rows(page.MoneyTable)[2]);
-                Assert.Equal(3, page.MoneyTable.Rows.Count);
+                Assert.Equal(Day(2024, 3, 1) + "|posta||40|-1|bélyeg", Rows(page.MoneyTable)[3]);
+                Assert.Equal(4, page.MoneyTable.Rows.Count);
 
                 Ui.Filling(grid, () => Ui.Run(() => Ui.Click(page, "importBtn"), Ui.No, Ui.FileName(txt)));
                 Assert.Equal(new[] { Day(2024, 3, 1) + "|posta||40|-1|bélyeg" }, Rows(page.MoneyTable));
