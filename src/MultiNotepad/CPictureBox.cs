@@ -58,9 +58,9 @@ public class CPictureBox : UserControl
             try
             {
                 saveFileDialog = new SaveFileDialog();
-                // Each filter entry is a description only, so the chosen extension decides the
-                // format below. Anything unrecognised, including "jpg", is saved as PNG.
-                saveFileDialog.Filter = "Bmp files (*.bmp)|Gif files (*.gif)|Png files (*.png)|Jpeg files (*.jpeg)";
+                // The file name's extension decides the format below. Anything unrecognised,
+                // including "jpg", is saved as PNG.
+                saveFileDialog.Filter = "Bmp files (*.bmp)|*.bmp|Gif files (*.gif)|*.gif|Png files (*.png)|*.png|Jpeg files (*.jpeg)|*.jpeg";
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     Bitmap TempBitMap = ImageToBitmap();
@@ -112,8 +112,7 @@ public class CPictureBox : UserControl
                     archiveFilenameForm.ShowDialog();
                     if (archiveFilenameForm.IsOk)
                     {
-                        // The file is written under backupPath. The success message is shown even
-                        // when the name dialog was cancelled.
+                        // The file is written under backupPath.
                         string LocExt = Path.GetExtension(archiveFilenameForm.FileName).Replace(".", "");
                         switch (LocExt)
                         {
@@ -134,8 +133,8 @@ public class CPictureBox : UserControl
                                 TempBitMap.Save(backupPath + archiveFilenameForm.FileName, System.Drawing.Imaging.ImageFormat.Png);
                                 break;
                         }
+                        CMessageBox.Show(true, "Művelet sikeresen végrehajtva");
                     }
-                    CMessageBox.Show(true, "Művelet sikeresen végrehajtva");
             }
             catch (Exception ex)
             {
@@ -167,8 +166,7 @@ public class CPictureBox : UserControl
 
     private void loadPicturBtn_Click(object sender, EventArgs e)
     {
-        // The answer to the confirmation only controls whether highlights are cleared. The image
-        // is cleared and the dialog opens in either case.
+        // Over a picture the user is asked first; No keeps the picture and opens no dialog.
         if (pictureBox.Image != null)
         {
             if (CMessageBox.Show(false, "Az új kép betöltésekor törlődik a jelenlegi kép" + Environment.NewLine + "Betöltést folytatni?"))
@@ -176,6 +174,7 @@ public class CPictureBox : UserControl
                 pictureBox.Image = null;
                 DeleteRectangleSelection(-1);
             }
+            else return;
         }
 
         pictureBox.Visible = true;
@@ -190,12 +189,14 @@ public class CPictureBox : UserControl
             try
             {
                 // The field img is kept as the zoom source. Image.FromFile keeps the file locked
-                // while the image is alive.
+                // while the image is alive, so the previous picture is released first.
+                if (img != null) img.Dispose();
                 img = Image.FromFile(openFileDialog.FileName);        //A betöltött képet a pictureBox Image Property-jében tároljuk el.
                 pictureBox.Image = img;
             }
             catch (Exception)
             {
+                CMessageBox.Show(true, "Hibás képfájl, vagy a fájl tartalma nem kép");
             }
         }
     }
@@ -218,7 +219,7 @@ public class CPictureBox : UserControl
                 return;
             }
             // The file is read before confirming, so an unreadable file never clears the current
-            // picture. If the user declines, the new image still replaces the old one.
+            // picture. If the user declines, the current picture stays.
             if (pictureBox.Image != null)
             {
                 if (CMessageBox.Show(false, "Az új kép betöltésekor törlődik a jelenlegi kép" + Environment.NewLine + "Betöltést folytatni?"))
@@ -226,6 +227,7 @@ public class CPictureBox : UserControl
                     pictureBox.Image = null;
                     DeleteRectangleSelection(-1);
                 }
+                else return;
             }
             pictureBox.Image = img = image;
         }
@@ -246,6 +248,7 @@ public class CPictureBox : UserControl
                     pictureBox.Image = null;
                     DeleteRectangleSelection(-1);
                 }
+                else return;
             }
             ShowImage();
         }
@@ -258,6 +261,10 @@ public class CPictureBox : UserControl
         try
         {
             Bitmap bitmap = new Bitmap(pictureBox.Image.Width, pictureBox.Image.Height);
+            // DrawToBitmap renders only the control's visible area, so the image is drawn first
+            // and the part past the control keeps it.
+            using (Graphics g = Graphics.FromImage(bitmap))
+                g.DrawImage(pictureBox.Image, 0, 0, pictureBox.Image.Width, pictureBox.Image.Height);
             pictureBox.DrawToBitmap(bitmap, new Rectangle(0,0, pictureBox.Image.Width, pictureBox.Image.Height));
             // The clone is not used. The rendered bitmap is returned.
             Bitmap clonedBitmap =  bitmap.Clone(new Rectangle(0, 0, pictureBox.Image.Width, pictureBox.Image.Height), bitmap.PixelFormat);
@@ -302,20 +309,22 @@ public class CPictureBox : UserControl
     }
 
     /// <summary>
-    /// Crops the image to the tag-0 selection. Negative positions are clamped to 0, but width and
-    /// height are taken unchanged, so a selection reaching past the image edge makes Clone throw.
+    /// Crops the image to the tag-0 selection. Negative positions are clamped to 0, and a
+    /// selection reaching past the image edge takes the part inside the image.
     /// </summary>
     private void loadSelectedBtn_Click(object sender, EventArgs e)
     {
         Control control = GetCotRegtangle();
-        if (control == null) return;
+        if (control == null || pictureBox.Image == null) return;
         var x = control.Location.X;
         if (x < 0) x = 0;
         var y = control.Location.Y;
         if (y < 0) y = 0;
         using (Bitmap img = new Bitmap(pictureBox.Image))
         {
-            Bitmap cropImg = img.Clone(new Rectangle { X = x, Y = y, Width = control.Width, Height = control.Height }, img.PixelFormat);
+            Rectangle cropRect = Rectangle.Intersect(new Rectangle { X = x, Y = y, Width = control.Width, Height = control.Height }, new Rectangle(Point.Empty, img.Size));
+            if (cropRect.IsEmpty) return;
+            Bitmap cropImg = img.Clone(cropRect, img.PixelFormat);
             pictureBox.Image = this.img = cropImg;
             // Removes the selection by index because the crop is complete.
             pictureBox.Controls.RemoveAt(GetCotRegtangleIndex());
@@ -446,7 +455,10 @@ public class CPictureBox : UserControl
         scaleLabel.Text = $"Kicsinyítés: {Scale}%";
         float ratio = (float)Scale / 100.0f;
 
+        // The previous view is released; img, the zoom source, is kept.
+        Image view = pictureBox.Image;
         pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
+        if (view != img) view.Dispose();
 
         Graphics g = Graphics.FromImage(pictureBox.Image);
 

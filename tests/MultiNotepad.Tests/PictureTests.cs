@@ -60,6 +60,9 @@ namespace MultiNotepad.Tests
                 Ui.Run(() => Ui.Click(page, "loadPictureBtn"), Ui.FileName(file));
                 Assert.Equal(new Size(200, 150), picture.Image.Size);
                 Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)picture.Image).GetPixel(30, 40).ToArgb());
+                // No keeps the picture, and no file is asked for.
+                Ui.Run(() => Ui.Click(page, "loadPictureBtn"), Ui.No);
+                Assert.Equal(new Size(200, 150), picture.Image.Size);
 
                 Directory.CreateDirectory(Ui.ArchiveFolder);
                 using (Bitmap small = new Bitmap(30, 20))
@@ -68,7 +71,9 @@ namespace MultiNotepad.Tests
                 Ui.Click(page, "addRectangleBtn");
                 Assert.Equal(new[] { "Hibás képfájl, vagy a fájl tartalma nem kép" }, Ui.Run(() => Ui.Click(page, "loadPictureArchiveBtn"), PickArchived("szoveg.txt"), Ui.Ok));
                 Assert.Equal(new Size(200, 150), picture.Image.Size);
-                // Over a picture the user is asked; Yes also takes the highlights away.
+                // Over a picture the user is asked: No keeps it; Yes also takes the highlights away.
+                Ui.Run(() => Ui.Click(page, "loadPictureArchiveBtn"), PickArchived("kicsi.png"), Ui.No);
+                Assert.Equal(new Size(200, 150), picture.Image.Size);
                 Ui.Run(() => Ui.Click(page, "loadPictureArchiveBtn"), PickArchived("kicsi.png"), Ui.Yes);
                 Assert.Equal(new Size(30, 20), picture.Image.Size);
                 Assert.Empty(Frames(picture, 1));
@@ -98,6 +103,16 @@ namespace MultiNotepad.Tests
                 Assert.StartsWith("\u00FF\u00D8", saved("kep.jpeg"));
                 Assert.StartsWith("\u0089PNG", saved("kep.png"));
                 Assert.StartsWith("\u0089PNG", saved("kep.jpg"));
+                // A picture larger than the page is saved whole.
+                using (Bitmap large = new Bitmap(1500, 1200))
+                {
+                    using (Graphics g = Graphics.FromImage(large)) g.Clear(Color.Lime);
+                    page.PicTurebocImage = new Bitmap(large);
+                }
+                saved("nagy.png");
+                using (Bitmap whole = new Bitmap(Path.Combine(folder, "nagy.png")))
+                    Assert.Equal(Color.Lime.ToArgb(), whole.GetPixel(1400, 1100).ToArgb());
+                page.PicTurebocImage = Image.FromFile(NewPicture("kep2.png"));
 
                 Ui.Run(() => Ui.Click(page, "savePictureArchiveBtn"), f =>
                 {
@@ -167,6 +182,10 @@ namespace MultiNotepad.Tests
                 Assert.Equal(Color.White.ToArgb(), part.GetPixel(2, 2).ToArgb());
                 Assert.Equal(Color.Blue.ToArgb(), part.GetPixel(10, 10).ToArgb());
                 Assert.Empty(Frames(picture, 0));
+                // A selection past the picture's edge takes the part inside it.
+                Ui.Click(page, "addSelectionBtn");
+                Ui.Click(page, "loadSelectedBtn");
+                Assert.Equal(new Size(69, 49), picture.Image.Size);
 
                 // The menu item takes a selection away again.
                 Ui.Click(page, "addSelectionBtn");
