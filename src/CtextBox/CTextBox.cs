@@ -787,7 +787,7 @@ namespace CtextBox
             string restRows = string.Empty;
             int index = 0;
 
-            int num;
+            int lineNumber;
             int lIndex;
             int cInL;
 
@@ -799,8 +799,8 @@ namespace CtextBox
                 {
                     // These steps find the index of the first character on the caret's line. cInL
                     // is subtracted from SelectionStart, so index equals lIndex.
-                    num = textBox.GetLineFromCharIndex(textBox.SelectionStart);
-                    lIndex = textBox.GetFirstCharIndexFromLine(num);
+                    lineNumber = textBox.GetLineFromCharIndex(textBox.SelectionStart);
+                    lIndex = textBox.GetFirstCharIndexFromLine(lineNumber);
                     cInL = textBox.SelectionStart - lIndex;
                     index = textBox.SelectionStart - cInL;
 
@@ -824,8 +824,8 @@ namespace CtextBox
                 }
                 else if (textBox2.Focused)
                 {
-                    num = textBox2.GetLineFromCharIndex(textBox2.SelectionStart);
-                    lIndex = textBox2.GetFirstCharIndexFromLine(num);
+                    lineNumber = textBox2.GetLineFromCharIndex(textBox2.SelectionStart);
+                    lIndex = textBox2.GetFirstCharIndexFromLine(lineNumber);
                     cInL = textBox2.SelectionStart - lIndex;
                     index = textBox2.SelectionStart - cInL;
 
@@ -846,8 +846,8 @@ namespace CtextBox
                 }
                 else if (textBox3.Focused)
                 {
-                    num = textBox3.GetLineFromCharIndex(textBox3.SelectionStart);
-                    lIndex = textBox3.GetFirstCharIndexFromLine(num);
+                    lineNumber = textBox3.GetLineFromCharIndex(textBox3.SelectionStart);
+                    lIndex = textBox3.GetFirstCharIndexFromLine(lineNumber);
                     cInL = textBox3.SelectionStart - lIndex;
                     index = textBox3.SelectionStart - cInL;
 
@@ -868,8 +868,8 @@ namespace CtextBox
                 }
                 else if (textBox4.Focused)
                 {
-                    num = textBox4.GetLineFromCharIndex(textBox4.SelectionStart);
-                    lIndex = textBox4.GetFirstCharIndexFromLine(num);
+                    lineNumber = textBox4.GetLineFromCharIndex(textBox4.SelectionStart);
+                    lIndex = textBox4.GetFirstCharIndexFromLine(lineNumber);
                     cInL = textBox4.SelectionStart - lIndex;
                     index = textBox4.SelectionStart - cInL;
 

@@ -901,7 +901,7 @@ namespace MultiNotepad
                 {
                     // The chosen font is kept in the field and stays in use for later prints until
                     // another font is chosen.
-                    if (gfType.FontType.Length > 0) font = new Font(gfType.FontType, gfType.FintSize);
+                    if (gfType.FontType.Length > 0) font = new Font(gfType.FontType, gfType.FontSize);
                 }
                 gfType.Dispose();
 

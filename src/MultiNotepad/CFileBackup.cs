@@ -99,7 +99,7 @@ namespace MultiNotepad
             }
         }
         //==========================================================================================================
-        private void passwordGrid_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        private void fileGrid_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
             this.SetCellStyles();
         }
@@ -481,7 +481,7 @@ namespace MultiNotepad
                 // The print font is replaced only when the dialog is confirmed and a font name was
                 // chosen. Otherwise the previous font, or Arial 10, is used.
                 if (frType.IsOk && frType.FontType.Length > 0)
-                    font = new Font(frType.FontType, frType.FintSize);
+                    font = new Font(frType.FontType, frType.FontSize);
                 frType.Dispose();
 
                 printDocument.Print();
@@ -632,7 +632,7 @@ namespace MultiNotepad
             this.fileGrid.Size = new System.Drawing.Size(800, 113);
             this.fileGrid.TabIndex = 0;
             this.fileGrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.fileGrid_CellDoubleClick);
-            this.fileGrid.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.passwordGrid_DataBindingComplete);
+            this.fileGrid.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.fileGrid_DataBindingComplete);
             this.fileGrid.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.fileGrid_RowEnter);
             this.fileGrid.DragDrop += new System.Windows.Forms.DragEventHandler(this.CFileBackup_DragDrop);
             this.fileGrid.DragEnter += new System.Windows.Forms.DragEventHandler(this.CFileBackup_DragEnter);

@@ -14,7 +14,7 @@ namespace MultiNotepad {
 
         const int normalSize = 80;
         const int halfSize = normalSize - 27;
-        const int doupleSize = normalSize + 54;
+        const int doubleSize = normalSize + 54;
 
         public string MemoText
         {
@@ -35,13 +35,13 @@ namespace MultiNotepad {
         }
 
         /// <summary>
-        /// Maps Height to a code and back. halfSize is 80 - 27 = 53 and doupleSize is 80 + 54 =
+        /// Maps Height to a code and back. halfSize is 80 - 27 = 53 and doubleSize is 80 + 54 =
         /// 134. Any other height reads as "N", and any unknown code sets the normal 80.
         /// </summary>
         public string TextBoxHeight {
             get {
                 switch (this.Height) {
-                    case doupleSize:        return "D";
+                    case doubleSize:        return "D";
                     case halfSize:          return "F";
                     default:                return "N";
                 }
@@ -49,7 +49,7 @@ namespace MultiNotepad {
             set {
                 switch (value) {
                     case "D":
-                        this.Height = doupleSize;
+                        this.Height = doubleSize;
                         break;
                     case "F":
                         this.Height = halfSize;
@@ -190,7 +190,7 @@ namespace MultiNotepad {
         }
 
         private void duobleSizeBtn_Click(object sender, EventArgs e) {
-            this.Height = doupleSize;
+            this.Height = doubleSize;
         }
 
         private void cancelPanelBtn_Click(object sender, EventArgs e)
@@ -218,17 +218,17 @@ namespace MultiNotepad {
             int riCaretPos = 0;
             int lineNumber = 0;
             int firstCharIndex = 0;
-            int maxRowLenth = 0;
+            int column = 0;
 
 
             try
             {
                 lineNumber = memoTextBox.GetLineFromCharIndex(memoTextBox.SelectionStart);
                 firstCharIndex = memoTextBox.GetFirstCharIndexFromLine(lineNumber);
-                maxRowLenth = (memoTextBox.SelectionStart - firstCharIndex);
+                column = (memoTextBox.SelectionStart - firstCharIndex);
                 // This equals firstCharIndex. For example, with the line starting at 20 and the
                 // caret at 27: 27 - (27 - 20) = 20.
-                riCaretPos = this.memoTextBox.SelectionStart - maxRowLenth;
+                riCaretPos = this.memoTextBox.SelectionStart - column;
                 if (this.memoTextBox.SelectionStart <= this.memoTextBox.TextLength)
                 {
                     // The length check keeps Substring within the text when the line start is near

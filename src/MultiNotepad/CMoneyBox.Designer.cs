@@ -361,14 +361,14 @@ namespace MultiNotepad
             this.quarteFirstDayCBtn.Name = "quarteFirstDayCBtn";
             this.quarteFirstDayCBtn.Size = new System.Drawing.Size(131, 22);
             this.quarteFirstDayCBtn.Text = "Első nap";
-            this.quarteFirstDayCBtn.Click += new System.EventHandler(this.quarteFirstDayBtn_Click);
+            this.quarteFirstDayCBtn.Click += new System.EventHandler(this.quarterFirstDayBtn_Click);
             // 
             // quaerterLastDayCBtn
             // 
             this.quaerterLastDayCBtn.Name = "quaerterLastDayCBtn";
             this.quaerterLastDayCBtn.Size = new System.Drawing.Size(131, 22);
             this.quaerterLastDayCBtn.Text = "Utolsó nap";
-            this.quaerterLastDayCBtn.Click += new System.EventHandler(this.quaerterLastDayBtn_Click);
+            this.quaerterLastDayCBtn.Click += new System.EventHandler(this.quarterLastDayBtn_Click);
             // 
             // yearCMenu
             // 
@@ -547,14 +547,14 @@ namespace MultiNotepad
             this.quarterFirstDayBtn.Name = "quarterFirstDayBtn";
             this.quarterFirstDayBtn.Size = new System.Drawing.Size(131, 22);
             this.quarterFirstDayBtn.Text = "Első nap";
-            this.quarterFirstDayBtn.Click += new System.EventHandler(this.quarteFirstDayBtn_Click);
+            this.quarterFirstDayBtn.Click += new System.EventHandler(this.quarterFirstDayBtn_Click);
             // 
             // quarterLastDayBtn
             // 
             this.quarterLastDayBtn.Name = "quarterLastDayBtn";
             this.quarterLastDayBtn.Size = new System.Drawing.Size(131, 22);
             this.quarterLastDayBtn.Text = "Utolsó nap";
-            this.quarterLastDayBtn.Click += new System.EventHandler(this.quaerterLastDayBtn_Click);
+            this.quarterLastDayBtn.Click += new System.EventHandler(this.quarterLastDayBtn_Click);
             // 
             // yearMenu
             // 

@@ -116,7 +116,7 @@ namespace MultiNotepad
             // day. For example, in February 2024 that gives the 29th.
             toDateEdit.Text = new DateTime(DateTime.Today.AddMonths(1).Year, DateTime.Today.AddMonths(1).Month, 1).AddDays(-1).ToShortDateString();
             typeFilterCombo.SelectedIndex = -1;
-            SelectCasflowItems();
+            SelectCashflowItems();
             // -1 was set just above, so the first totals cover all types in the default month.
             CalcSumValue(typeFilterCombo.SelectedIndex);
             printDocument.PrintPage += new PrintPageEventHandler(printDocument_PrintPage);
@@ -487,7 +487,7 @@ namespace MultiNotepad
             // kept.
             if (dateCha.Length > 10) dateCha = dateCha.Substring(0, 10);
             if (dateCha.Length > 0) toDateEdit.Text = dateCha;
-            SelectCasflowItems();
+            SelectCashflowItems();
             CalcSumValue(typeFilterCombo.SelectedIndex);
         }
 
@@ -496,7 +496,7 @@ namespace MultiNotepad
             string dateCha = GetDate();
             if (dateCha.Length > 10) dateCha = dateCha.Substring(0, 10);
             if (dateCha.Length > 0) fromDateEdit.Text = dateCha;
-            SelectCasflowItems();
+            SelectCashflowItems();
             CalcSumValue(typeFilterCombo.SelectedIndex);
         }
 
@@ -506,7 +506,7 @@ namespace MultiNotepad
             toDateEdit.Text = CheckDateTime(toDateEdit.Text);
             try
             {
-                SelectCasflowItems();
+                SelectCashflowItems();
             }
             catch (Exception)
             { }
@@ -518,7 +518,7 @@ namespace MultiNotepad
             fromDateEdit.Text = CheckDateTime(fromDateEdit.Text);
             try
             {
-                SelectCasflowItems();
+                SelectCashflowItems();
             }
             catch (Exception)
             { }
@@ -566,7 +566,7 @@ namespace MultiNotepad
             moneyGrid.CurrentRow.Cells[0].Value = new DateTime(DateTime.Today.AddMonths(1).Year, DateTime.Today.AddMonths(1).Month, 1).AddDays(-1).ToShortDateString();
         }
 
-        private void quarteFirstDayBtn_Click(object sender, EventArgs e)
+        private void quarterFirstDayBtn_Click(object sender, EventArgs e)
         {
             if (!IsDateCell()) return;
             // Quarters start in months 1, 4, 7 and 10; the month picks which one applies.
@@ -595,7 +595,7 @@ namespace MultiNotepad
             moneyGrid.EndEdit();
         }
 
-        private void quaerterLastDayBtn_Click(object sender, EventArgs e)
+        private void quarterLastDayBtn_Click(object sender, EventArgs e)
         {
             if (!IsDateCell()) return;
             if (DateTime.Today.Month < 4)
@@ -663,7 +663,7 @@ namespace MultiNotepad
             return true;
         }
 
-        private void SelectCasflowItems()
+        private void SelectCashflowItems()
         {
             string dateFilter = string.Empty;
             try
@@ -751,13 +751,13 @@ namespace MultiNotepad
             int addMonths = (int)monthEdit.Value - 1;
             fromDateEdit.Text = new DateTime(DateTime.Today.Year,
                 DateTime.Today.Month, 1).AddMonths(addMonths * -1).ToShortDateString();
-            SelectCasflowItems();
+            SelectCashflowItems();
         }
 
         private void typeFilterCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
             int type = typeFilterCombo.SelectedIndex;
-            SelectCasflowItems();
+            SelectCashflowItems();
             CalcSumValue(typeFilterCombo.SelectedIndex);
         }
 
@@ -828,7 +828,7 @@ namespace MultiNotepad
                 // The chosen font is used only if the dialog confirmed a non-empty font name;
                 // otherwise the previous print font stays.
                 if (fontDlg.IsOk && fontDlg.FontType.Length > 0)
-                    font = new Font(fontDlg.FontType, fontDlg.FintSize);
+                    font = new Font(fontDlg.FontType, fontDlg.FontSize);
                 fontDlg.Dispose();
                 printDocument.Print(); // Print the content
             }

@@ -10,7 +10,7 @@ public class CPictureBox : UserControl
 {
     #region CPictureBox receiving/sending informations
 
-    public Image PicTurebocImage
+    public Image PictureBoxImage
     {
         get { return ImageToBitmap(); }
         set { pictureBox.Image = img = value; }
@@ -34,12 +34,12 @@ public class CPictureBox : UserControl
     {
         InitializeComponent();
     }
-    private void CPactureBox_Load(object sender, EventArgs e)
+    private void CPictureBox_Load(object sender, EventArgs e)
     {
     }
     #endregion INITIALISATION
     private string backupPath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), "FileBackUp") + System.IO.Path.DirectorySeparatorChar;
-    private void CPactureBox_KeyDown(object sender, KeyEventArgs e)
+    private void CPictureBox_KeyDown(object sender, KeyEventArgs e)
     {
         if (e.Control && e.KeyCode == Keys.V)
         {
@@ -164,7 +164,7 @@ public class CPictureBox : UserControl
 
     }
 
-    private void loadPicturBtn_Click(object sender, EventArgs e)
+    private void loadPictureBtn_Click(object sender, EventArgs e)
     {
         // Over a picture the user is asked first; No keeps the picture and opens no dialog.
         if (pictureBox.Image != null)
@@ -297,12 +297,12 @@ public class CPictureBox : UserControl
         {
             pictureBox.Image = ImageToBitmap();
             int size = 100;
-            RectangleControl puc = new RectangleControl(true);
-            puc.Size = new Size(size, size); 
-            puc.Location = new System.Drawing.Point(1, 1);
-            puc.Tag = 0;
-            pictureBox.Controls.Add(puc);
-            puc.BringToFront();
+            RectangleControl selection = new RectangleControl(true);
+            selection.Size = new Size(size, size); 
+            selection.Location = new System.Drawing.Point(1, 1);
+            selection.Tag = 0;
+            pictureBox.Controls.Add(selection);
+            selection.BringToFront();
         }
         else
             pictureBox.Controls.Remove(con);
@@ -314,7 +314,7 @@ public class CPictureBox : UserControl
     /// </summary>
     private void loadSelectedBtn_Click(object sender, EventArgs e)
     {
-        Control control = GetCotRegtangle();
+        Control control = GetSelectionRectangle();
         if (control == null || pictureBox.Image == null) return;
         var x = control.Location.X;
         if (x < 0) x = 0;
@@ -327,7 +327,7 @@ public class CPictureBox : UserControl
             Bitmap cropImg = img.Clone(cropRect, img.PixelFormat);
             pictureBox.Image = this.img = cropImg;
             // Removes the selection by index because the crop is complete.
-            pictureBox.Controls.RemoveAt(GetCotRegtangleIndex());
+            pictureBox.Controls.RemoveAt(GetSelectionRectangleIndex());
         }
     }
 
@@ -344,12 +344,12 @@ public class CPictureBox : UserControl
     private void addRectangleBtn_Click(object sender, EventArgs e)
     {
         int size = 100;
-        RectangleControl puc = new RectangleControl(false);
-        puc.BorderColor=Color.Red;
-        puc.Size = new Size(size, size);
-        puc.Location = new System.Drawing.Point(1, 1);
-        puc.Tag = 1;
-        pictureBox.Controls.Add(puc);
+        RectangleControl highlight = new RectangleControl(false);
+        highlight.BorderColor=Color.Red;
+        highlight.Size = new Size(size, size);
+        highlight.Location = new System.Drawing.Point(1, 1);
+        highlight.Tag = 1;
+        pictureBox.Controls.Add(highlight);
     }
 
     /// <summary>
@@ -368,7 +368,7 @@ public class CPictureBox : UserControl
     /// Returns the first crop selection (Tag 0) or null. Every RectangleControl is expected to
     /// carry an int Tag, because the cast throws otherwise.
     /// </summary>
-    Control GetCotRegtangle()
+    Control GetSelectionRectangle()
     {
         foreach (var control in pictureBox.Controls)
         {
@@ -382,10 +382,10 @@ public class CPictureBox : UserControl
     }
 
     /// <summary>
-    /// Same lookup as GetCotRegtangle, but it scans from the end and returns the index, or -1 if
+    /// Same lookup as GetSelectionRectangle, but it scans from the end and returns the index, or -1 if
     /// none is found.
     /// </summary>
-    int GetCotRegtangleIndex()
+    int GetSelectionRectangleIndex()
     {
         for (int i = pictureBox.Controls.Count - 1; i > -1; i--)
         {
@@ -779,7 +779,7 @@ public class CPictureBox : UserControl
         loadPictureBtn.Name = "loadPictureBtn";
         loadPictureBtn.Size = new Size(144, 22);
         loadPictureBtn.Text = "Fájlból";
-        loadPictureBtn.Click += loadPicturBtn_Click;
+        loadPictureBtn.Click += loadPictureBtn_Click;
         // 
         // loadPictureArchiveBtn
         // 
@@ -976,8 +976,8 @@ public class CPictureBox : UserControl
         Controls.Add(SrollPanel);
         Name = "CPictureBox";
         Size = new Size(645, 150);
-        Load += CPactureBox_Load;
-        KeyDown += CPactureBox_KeyDown;
+        Load += CPictureBox_Load;
+        KeyDown += CPictureBox_KeyDown;
         toolStrip.ResumeLayout(false);
         toolStrip.PerformLayout();
         SrollPanel.ResumeLayout(false);

@@ -536,8 +536,8 @@ namespace MultiNotepad
             this.Name = "CTranslateBox";
             this.Size = new System.Drawing.Size(810, 159);
             this.Load += new System.EventHandler(this.CTranslateBox_Load);
-            this.DragDrop += new System.Windows.Forms.DragEventHandler(this.CTextBox_DragDrop);
-            this.DragEnter += new System.Windows.Forms.DragEventHandler(this.CTextBox_DragEnter);
+            this.DragDrop += new System.Windows.Forms.DragEventHandler(this.CTranslateBox_DragDrop);
+            this.DragEnter += new System.Windows.Forms.DragEventHandler(this.CTranslateBox_DragEnter);
             this.contextMenuStrip.ResumeLayout(false);
             this.toolStripMenu.ResumeLayout(false);
             this.toolStripMenu.PerformLayout();

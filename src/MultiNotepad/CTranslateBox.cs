@@ -229,7 +229,7 @@ namespace MultiNotepad
             } 
         }
 
-        private void CTextBox_DragDrop(object sender, DragEventArgs e)
+        private void CTranslateBox_DragDrop(object sender, DragEventArgs e)
         {
             string fileName = string.Empty;
             // Only the first dropped file is read, and any further files are ignored.
@@ -261,9 +261,9 @@ namespace MultiNotepad
             }
         }
 
-        private void CTextBox_DragEnter(object sender, DragEventArgs e)
+        private void CTranslateBox_DragEnter(object sender, DragEventArgs e)
         {
-            // Only file drops are accepted, which matches the FileDrop cast in CTextBox_DragDrop.
+            // Only file drops are accepted, which matches the FileDrop cast in CTranslateBox_DragDrop.
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
                 e.Effect = DragDropEffects.Copy;
@@ -427,13 +427,13 @@ namespace MultiNotepad
         {
             try
             {
-                OpenFileDialog OpenFileDialog = new OpenFileDialog();
-                if (OpenFileDialog.ShowDialog() == DialogResult.OK)
+                OpenFileDialog openFileDialog = new OpenFileDialog();
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     StreamReader sr = null;
                     // Unlike drag and drop, this path always asks whether to append, even when the
                     // source box is empty.
-                    sr = new StreamReader(OpenFileDialog.FileName, System.Text.Encoding.GetEncoding(1250));
+                    sr = new StreamReader(openFileDialog.FileName, System.Text.Encoding.GetEncoding(1250));
                     if (CMessageBox.Show(false, "Meglévő adatokhoz hozzáfűzni?"))
                     {
                         fromTextBox.Text += sr.ReadToEnd();

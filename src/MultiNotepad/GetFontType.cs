@@ -7,7 +7,7 @@ namespace MultiNotepad
 {
     /// <summary>
     /// Asks for the font of a print: a font family and a size. The caller reads IsOk, FontType
-    /// and FintSize after the window has closed.
+    /// and FontSize after the window has closed.
     /// </summary>
     public class GetFontType : Form
     {
@@ -28,7 +28,7 @@ namespace MultiNotepad
         }
 
         /// <summary> The chosen size in points. </summary>
-        public float FintSize
+        public float FontSize
         {
             get { return (float)sizeEdit.Value; }
         }

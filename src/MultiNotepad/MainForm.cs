@@ -62,7 +62,7 @@ namespace MultiNotepad
 
             string picture = GetSetting("PicTurebocImage", string.Empty);
             if (picture.Length > 0)
-                cPictureBox.PicTurebocImage = Image.FromStream(new MemoryStream(Convert.FromBase64String(picture)));
+                cPictureBox.PictureBoxImage = Image.FromStream(new MemoryStream(Convert.FromBase64String(picture)));
 
             // Each page's table font: the saved one, else the grid's own font.
             cTextBox.TextFont = GetFont("cTextBox", cTextBox.TextFont);
@@ -122,7 +122,7 @@ namespace MultiNotepad
             SetSetting("ToLanguageIx", cTranslateBox.ToLanguageIx.ToString());
 
             string picture = string.Empty;
-            Image image = cPictureBox.PicTurebocImage;
+            Image image = cPictureBox.PictureBoxImage;
             if (image != null)
             {
                 using (MemoryStream stream = new MemoryStream())

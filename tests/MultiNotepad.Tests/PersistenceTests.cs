@@ -93,7 +93,7 @@ namespace MultiNotepad.Tests
                 using (Bitmap bitmap = new Bitmap(40, 30))
                 {
                     using (Graphics g = Graphics.FromImage(bitmap)) g.Clear(Color.Blue);
-                    picture.PicTurebocImage = new Bitmap(bitmap);
+                    picture.PictureBoxImage = new Bitmap(bitmap);
                 }
                 Application.DoEvents();
                 form.Close();
@@ -135,7 +135,7 @@ namespace MultiNotepad.Tests
                 Assert.Equal(new[] { "Guten Tag", "Jó napot" }, new[] { translate.FromText, translate.ToText });
                 Assert.Equal(new[] { "német", "magyar" }, new[] { Ui.Get<ComboBox>(translate, "fromLanguageCombo").Text, Ui.Get<ComboBox>(translate, "toLanguageCombo").Text });
 
-                Bitmap image = (Bitmap)Ui.Page<CPictureBox>(form).PicTurebocImage;
+                Bitmap image = (Bitmap)Ui.Page<CPictureBox>(form).PictureBoxImage;
                 Assert.Equal(new Size(40, 30), image.Size);
                 Assert.Equal(Color.Blue.ToArgb(), image.GetPixel(20, 15).ToArgb());
             }

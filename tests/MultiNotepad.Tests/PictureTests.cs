@@ -91,7 +91,7 @@ namespace MultiNotepad.Tests
                 foreach (string save in new[] { "savePictureFileBtn", "savePictureArchiveBtn", "savePictureClipboardBtn" })
                     Assert.Equal(new[] { "Nincs elmenthető kép" }, Ui.Run(() => Ui.Click(page, save), Ui.Ok));
 
-                page.PicTurebocImage = Image.FromFile(NewPicture("kep.png"));
+                page.PictureBoxImage = Image.FromFile(NewPicture("kep.png"));
                 Func<string, string> saved = name =>
                 {
                     string path = Path.Combine(folder, name);
@@ -107,12 +107,12 @@ namespace MultiNotepad.Tests
                 using (Bitmap large = new Bitmap(1500, 1200))
                 {
                     using (Graphics g = Graphics.FromImage(large)) g.Clear(Color.Lime);
-                    page.PicTurebocImage = new Bitmap(large);
+                    page.PictureBoxImage = new Bitmap(large);
                 }
                 saved("nagy.png");
                 using (Bitmap whole = new Bitmap(Path.Combine(folder, "nagy.png")))
                     Assert.Equal(Color.Lime.ToArgb(), whole.GetPixel(1400, 1100).ToArgb());
-                page.PicTurebocImage = Image.FromFile(NewPicture("kep2.png"));
+                page.PictureBoxImage = Image.FromFile(NewPicture("kep2.png"));
 
                 Ui.Run(() => Ui.Click(page, "savePictureArchiveBtn"), f =>
                 {
@@ -140,7 +140,7 @@ namespace MultiNotepad.Tests
             {
                 PictureBox picture;
                 CPictureBox page = Open(form, out picture);
-                page.PicTurebocImage = Image.FromFile(NewPicture("kep.png"));
+                page.PictureBoxImage = Image.FromFile(NewPicture("kep.png"));
 
                 Ui.Click(page, "addRectangleBtn");
                 Ui.Click(page, "addRectangleBtn");
@@ -151,7 +151,7 @@ namespace MultiNotepad.Tests
                 // Inside a frame the image shows. (Mono's DrawToBitmap leaves the frames, child
                 // controls, out of the picture the host takes.)
                 Application.DoEvents();
-                Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)page.PicTurebocImage).GetPixel(30, 40).ToArgb());
+                Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)page.PictureBoxImage).GetPixel(30, 40).ToArgb());
 
                 Ui.Click(page, "deleteRectangleBtn");
                 Assert.Empty(Frames(picture, 1));
@@ -165,7 +165,7 @@ namespace MultiNotepad.Tests
             {
                 PictureBox picture;
                 CPictureBox page = Open(form, out picture);
-                page.PicTurebocImage = Image.FromFile(NewPicture("kep.png"));
+                page.PictureBoxImage = Image.FromFile(NewPicture("kep.png"));
 
                 Ui.Click(page, "addSelectionBtn");
                 RectangleControl selection = Frames(picture, 0).Single();
@@ -259,8 +259,8 @@ namespace MultiNotepad.Tests
                 Ui.Run(() => Ui.Click(page, "loadPictureArchiveBtn"), PickArchived("zold.png"), Ui.Yes);
                 Assert.Equal(Color.Lime.ToArgb(), halfSizeCorner());
 
-                // MainForm gives back the saved picture through PicTurebocImage.
-                page.PicTurebocImage = Image.FromFile(NewPicture("kep2.png"));
+                // MainForm gives back the saved picture through PictureBoxImage.
+                page.PictureBoxImage = Image.FromFile(NewPicture("kep2.png"));
                 Assert.Equal(Color.White.ToArgb(), halfSizeCorner());
             }
         }
@@ -272,7 +272,7 @@ namespace MultiNotepad.Tests
             {
                 PictureBox picture;
                 CPictureBox page = Open(form, out picture);
-                page.PicTurebocImage = Image.FromFile(NewPicture("kep.png"));
+                page.PictureBoxImage = Image.FromFile(NewPicture("kep.png"));
                 Clipboard.SetText("szöveg");
 
                 Assert.Equal(new[] { "A vágólap tartalma nem kép!" }, Ui.Run(() => Ui.Click(page, "loadClipboardBtn"), Ui.Ok));
