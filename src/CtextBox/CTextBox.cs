@@ -483,7 +483,7 @@ namespace CtextBox
                                 {
                                     // The end of the text counts as a space, so a match at the
                                     // very end is always replaced.
-                                    c = selStart + findForm.FindText.Length < textBox.Text.Length ? Convert.ToChar(textBox.Text[selStart + findForm.FindText.Length].ToString()) : ' ';
+                                    c = selStart + findForm.FindText.Length < textBox.Text.Length ? textBox.Text[selStart + findForm.FindText.Length] : ' ';
                                     if (!Char.IsLetter(c))
                                     {
                                         boxStart = textBox.Text.Substring(0, selStart);
@@ -558,7 +558,7 @@ namespace CtextBox
                                 selStart = textBox2.Text.IndexOf(findForm.FindText, selStart);
                                 if (selStart > -1)
                                 {
-                                    c = selStart + findForm.FindText.Length < textBox2.Text.Length ? Convert.ToChar(textBox2.Text[selStart + findForm.FindText.Length].ToString()) : ' ';
+                                    c = selStart + findForm.FindText.Length < textBox2.Text.Length ? textBox2.Text[selStart + findForm.FindText.Length] : ' ';
                                     if (!Char.IsLetter(c))
                                     {
                                         boxStart = textBox2.Text.Substring(0, selStart);
@@ -629,7 +629,7 @@ namespace CtextBox
                                 selStart = textBox3.Text.IndexOf(findForm.FindText, selStart);
                                 if (selStart > -1)
                                 {
-                                    c = selStart + findForm.FindText.Length < textBox3.Text.Length ? Convert.ToChar(textBox3.Text[selStart + findForm.FindText.Length].ToString()) : ' ';
+                                    c = selStart + findForm.FindText.Length < textBox3.Text.Length ? textBox3.Text[selStart + findForm.FindText.Length] : ' ';
                                     if (!Char.IsLetter(c))
                                     {
                                         boxStart = textBox3.Text.Substring(0, selStart);
@@ -701,7 +701,7 @@ namespace CtextBox
                                 selStart = textBox4.Text.IndexOf(findForm.FindText, selStart);
                                 if (selStart > -1)
                                 {
-                                    c = selStart + findForm.FindText.Length < textBox4.Text.Length ? Convert.ToChar(textBox4.Text[selStart + findForm.FindText.Length].ToString()) : ' ';
+                                    c = selStart + findForm.FindText.Length < textBox4.Text.Length ? textBox4.Text[selStart + findForm.FindText.Length] : ' ';
                                     if (!Char.IsLetter(c))
                                     {
                                         boxStart = textBox4.Text.Substring(0, selStart);
@@ -1104,7 +1104,6 @@ namespace CtextBox
         /// </summary>
         private void OpenFile()
         {
-            string path = string.Empty;
             int columnNr = 0;
             // Here only the chosen column number is used. The returned text is discarded, since
             // opening writes into the column rather than reading from it.
@@ -1158,7 +1157,6 @@ namespace CtextBox
 
         private void openArchiveBtn_Click(object sender, EventArgs e)
         {
-            string dbName = string.Empty;
             try
             {
                 SelectArchiveFilename saf = new SelectArchiveFilename();

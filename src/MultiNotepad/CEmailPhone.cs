@@ -31,11 +31,9 @@ namespace MultiNotepad
                 cEmailPhoneDataSet.EmailPhone.Clear();
                 cEmailPhoneDataSet.EmailPhone1.Clear();
 
-                DataTable dtTable = value;
-
                 // The source table must contain Name, Email, Phone and Note columns. DBNull values
                 // become empty strings through ToString.
-                foreach(DataRow dr in dtTable.Rows)
+                foreach(DataRow dr in value.Rows)
                 {
                     CEmailPhoneDataSet.EmailPhoneRow epRow = cEmailPhoneDataSet.EmailPhone.NewEmailPhoneRow();
                     epRow.Name = dr["Name"].ToString();
@@ -65,9 +63,7 @@ namespace MultiNotepad
                 // indexer throws.
                 cEmailPhoneDataSet.EmailCell.Clear();
 
-                DataTable dtTable = value;
-
-                foreach (DataRow dr in dtTable.Rows)
+                foreach (DataRow dr in value.Rows)
                 {
                     CEmailPhoneDataSet.EmailCellRow ecRow = cEmailPhoneDataSet.EmailCell.NewEmailCellRow();
                     ecRow.RowNr = dr["RowNr"].ToString();
@@ -138,7 +134,6 @@ namespace MultiNotepad
         {
             try
             {
-                TypeConverter converter = TypeDescriptor.GetConverter(typeof(Font));
                 DataRow[] dr = null;
 
                 for (int row = 0; row < emailPhoneGrid.Rows.Count; row++)
@@ -288,7 +283,6 @@ namespace MultiNotepad
             {
                 cEmailPhoneDataSet.EmailPhone.Clear();
                 cEmailPhoneDataSet.EmailCell.Clear();
-                bool bElsoSorFej = elsoSorFejlecCheckBox.Checked;
             }
         }
 
@@ -783,8 +777,6 @@ namespace MultiNotepad
         /// <summary> Cella tulajdonságainak mentése </summary>
         private void SaveChanges(int pRowIx, int pColumnIx, Color pForeColor, Color pBackColor, Font pFont)
         {
-            System.ComponentModel.TypeConverter converter = TypeDescriptor.GetConverter(typeof(Font));
-
             CEmailPhoneDataSet.EmailCellRow ecRow = null;
             // This is an upsert: an existing row for the same position is reused, otherwise a new
             // one is added. Each (RowNr, ColumnNr) pair therefore has at most one row when only

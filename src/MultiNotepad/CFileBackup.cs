@@ -160,7 +160,6 @@ namespace MultiNotepad
         //===============================================================================================================
         private void addRowBtn_Click(object sender, EventArgs e)
         {
-            string pDriver = string.Empty;
             string pFilename = string.Empty;
             string pExtension = string.Empty;
 
@@ -171,7 +170,6 @@ namespace MultiNotepad
                     fDlg.Filter = "Minden fájl|*.*";
                     if (fDlg.ShowDialog(this) == DialogResult.OK)
                     {
-                        pDriver = Path.GetPathRoot(fDlg.FileName);
                         pFilename = Path.GetFileName(fDlg.FileName);
                         // The extension is kept without its dot, for example ".txt" becomes "txt".
                         pExtension = Path.GetExtension(fDlg.FileName).Replace(".","");
@@ -402,7 +400,6 @@ namespace MultiNotepad
             }
 
             string pFile = string.Empty;
-            string pDriver = string.Empty;
             string pFilename = string.Empty;
             string pExtension = string.Empty;
 
@@ -413,7 +410,6 @@ namespace MultiNotepad
                 if (files.Length > 0)
                     pFile = files[0];
                 
-                pDriver = Path.GetPathRoot(pFile);
                 pFilename = Path.GetFileName(pFile);
                 pExtension = Path.GetExtension(pFile).Replace(".", "");
                 // As in addRowBtn_Click, an existing copy with the same name throws, and no row is

@@ -19,8 +19,7 @@ namespace MultiNotepad
             // that does not convert to an int is stored as -1.
             set
             {
-                DataTable t = value;
-                foreach (DataRow r in t.Rows)
+                foreach (DataRow r in value.Rows)
                 {
                     CMoneyBoxDataSet.MoneyTableRow newRow = cMoneyBoxDataSet.MoneyTable.NewMoneyTableRow();
                     newRow.Date = r["Date"].ToString();
@@ -52,8 +51,7 @@ namespace MultiNotepad
                 inOutTypeColumn.DataSource = null;
                 typeFilterCombo.DataSource = null;
                 multiNoteDataSet.CashflowType.Clear();
-                DataTable t = value;
-                foreach (DataRow r in t.Rows)
+                foreach (DataRow r in value.Rows)
                 {
                     MultiNoteDataSet.CashflowTypeRow newRow = multiNoteDataSet.CashflowType.NewCashflowTypeRow();
                     newRow.Name = r["Name"].ToString();
@@ -756,7 +754,6 @@ namespace MultiNotepad
 
         private void typeFilterCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int type = typeFilterCombo.SelectedIndex;
             SelectCashflowItems();
             CalcSumValue(typeFilterCombo.SelectedIndex);
         }

@@ -33,8 +33,7 @@ namespace MultiNotepad
 				return cPasswordDataSet.PasswordTable;
 			}
 			set{
-				DataTable passwordTable = value;
-				foreach (DataRow passwordTableRow in passwordTable.Rows)
+				foreach (DataRow passwordTableRow in value.Rows)
                 {
                     CPasswordDataSet.PasswordTableRow row = cPasswordDataSet.PasswordTable.NewPasswordTableRow();
                     row.Name = passwordTableRow["Name"].ToString();
@@ -57,8 +56,7 @@ namespace MultiNotepad
 			set
 			{
 				cPasswordDataSet.PasswordCell.Clear();
-				DataTable passwordCell = value;
-                foreach (DataRow passwordCellRow in passwordCell.Rows)
+                foreach (DataRow passwordCellRow in value.Rows)
                 {
                     CPasswordDataSet.PasswordCellRow row = cPasswordDataSet.PasswordCell.NewPasswordCellRow();
                     row.RowNr = passwordCellRow["RowNr"].ToString();
@@ -565,8 +563,6 @@ namespace MultiNotepad
 		/// </summary>
 		private void SaveChanges(int pRowIx, int pColumnIx, Color pForColor, Color pBackColor, Font pFont)
 		{
-			
-			TypeConverter converter = TypeDescriptor.GetConverter(typeof(Font));
 			// At most one PasswordCell row is kept per row and column pair: an existing one is
 			// updated, otherwise a new one is added first and then filled in.
 			dtRow = cPasswordDataSet.PasswordCell.Select(string.Format("RowNr = {0} AND ColumnNr = {1}", pRowIx.ToString(), pColumnIx.ToString()));
@@ -726,7 +722,6 @@ namespace MultiNotepad
 		{
 			try
             {
-                TypeConverter converter = TypeDescriptor.GetConverter(typeof(Font));
                 DataRow[] dtRow = null;
                 for (int i = 0; i < passwordGrid.Rows.Count; i++)
                 {

@@ -210,7 +210,6 @@ public class CPictureBox : UserControl
 
             try
             {
-                string s = backupPath + selectArchiveFilename.FileName;
                 image = Image.FromFile(backupPath + selectArchiveFilename.FileName);
             }
             catch
@@ -266,8 +265,6 @@ public class CPictureBox : UserControl
             using (Graphics g = Graphics.FromImage(bitmap))
                 g.DrawImage(pictureBox.Image, 0, 0, pictureBox.Image.Width, pictureBox.Image.Height);
             pictureBox.DrawToBitmap(bitmap, new Rectangle(0,0, pictureBox.Image.Width, pictureBox.Image.Height));
-            // The clone is not used. The rendered bitmap is returned.
-            Bitmap clonedBitmap =  bitmap.Clone(new Rectangle(0, 0, pictureBox.Image.Width, pictureBox.Image.Height), bitmap.PixelFormat);
             return bitmap;
         }
         catch (Exception ex)
@@ -391,7 +388,7 @@ public class CPictureBox : UserControl
         {
             if (pictureBox.Controls[i].GetType() == typeof(RectangleControl))
             {
-                if ((int)((Control)pictureBox.Controls[i]).Tag == 0)
+                if ((int)pictureBox.Controls[i].Tag == 0)
                     return i;
             }
         }
@@ -422,7 +419,7 @@ public class CPictureBox : UserControl
         {
             if (pictureBox.Controls[i].GetType() == typeof(RectangleControl))
             {
-                if ((int)((Control)pictureBox.Controls[i]).Tag != 0)
+                if ((int)pictureBox.Controls[i].Tag != 0)
                 {
                     if (pIndex == i)
                     {
@@ -453,7 +450,7 @@ public class CPictureBox : UserControl
         if (Scale > 90)
             Scale = 100;
         scaleLabel.Text = $"Kicsinyítés: {Scale}%";
-        float ratio = (float)Scale / 100.0f;
+        float ratio = Scale / 100.0f;
 
         // The previous view is released; img, the zoom source, is kept.
         Image view = pictureBox.Image;
@@ -491,7 +488,7 @@ public class CPictureBox : UserControl
         pt.X = 0;
         pt.Y = 0;
 
-        float ratio2 = ((float)dest / (float)src);
+        float ratio2 = (float)dest / src;
         // This is the number of source pixels that fill dest at the given ratio. A smaller ratio
         // means more source is shown, so the image is zoomed out.
         int move = (int)(dest / ratio);
@@ -596,7 +593,6 @@ public class CPictureBox : UserControl
                 using (FileStream file = new FileStream(path + "\\picturebox.png", FileMode.Open, FileAccess.Read))
                 {
                     pictureBox.Image = Image.FromStream(file);
-                    file.Dispose();
                 }
             }
         }

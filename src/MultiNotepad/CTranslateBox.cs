@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
-using System.Globalization;
 using System.Net.Http;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
@@ -165,8 +164,6 @@ namespace MultiNotepad
             mSaltValue = SettingValue.SaltValue;
             mAutoTranslating = SettingValue.IsAutoTranslating;
 
-            CultureInfo[] cultureInfos = CultureInfo.GetCultures(CultureTypes.AllCultures);
-
             // Each row holds a display name and the language code sent to the translation service
             // as sl or tl.
             list.Add(new string[] { "albán", "sq" });
@@ -205,7 +202,6 @@ namespace MultiNotepad
             // as decrypt, so they must stay the last two rows.
             list.Add(new string[] { "titkosítás", "xx" });
             list.Add(new string[] { "dekódolás", "yy" });
-            list.ToArray();
 
             for (int i = 0; i < list.Count; i++)
             {
