@@ -447,10 +447,8 @@ namespace MultiNotepad
             if (e.RowIndex < 0)
                 return;
 
-            // Cells[1] is filenameColumn because of the order of the AddRange call in
-            // InitializeComponent. Reordering the columns changes what this checks.
-            if (fileGrid.Rows[e.RowIndex].Cells[1].Value is string
-                  && fileGrid.Rows[e.RowIndex].Cells[1].Value.ToString().Length > 0)
+            if (fileGrid.Rows[e.RowIndex].Cells[filenameColumn.Index].Value is string
+                  && fileGrid.Rows[e.RowIndex].Cells[filenameColumn.Index].Value.ToString().Length > 0)
             {
                 try
                 {
