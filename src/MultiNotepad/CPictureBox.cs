@@ -379,8 +379,8 @@ public class CPictureBox : UserControl
     }
 
     /// <summary>
-    /// Same lookup as GetSelectionRectangle, but it scans from the end and returns the index, or -1 if
-    /// none is found.
+    /// Same lookup as GetSelectionRectangle, but it scans from the end and returns the index, or
+    /// -1 if none is found.
     /// </summary>
     int GetSelectionRectangleIndex()
     {

@@ -259,7 +259,8 @@ namespace MultiNotepad
 
         private void CTranslateBox_DragEnter(object sender, DragEventArgs e)
         {
-            // Only file drops are accepted, which matches the FileDrop cast in CTranslateBox_DragDrop.
+            // Only file drops are accepted, which matches the FileDrop cast in
+            // CTranslateBox_DragDrop.
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
                 e.Effect = DragDropEffects.Copy;
